@@ -1,0 +1,35 @@
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Uchi31
+{
+	/// <summary>
+	/// Sort dialog for this schedule; only subtotals show. It matches SortUHOKA2 to SortUHOKA5
+	/// apart from the field prefix.
+	/// </summary>
+	internal class SortUHOKA1 : FormSort
+	{
+		public SortUHOKA1(string id_, DataManager d_): base(id_, d_)
+		{
+			STable.Add(new SortTable("科目", "UHOKA1_D_1_C4", false, true, 6));
+			STable.Add(new SortTable("項目", "UHOKA1_D_1_C5", false, false, 0));
+			STable.Add(new SortTable("金額", "UHOKA1_D_1_C6", true, false, 7));
+			STable.Add(new SortTable("摘要", "UHOKA1_D_1_C7", false, false, 0));
+
+			// Presets: 科目 then 項目, and 科目 then 金額.
+			System.Windows.Forms.ListViewItem item = this.listView1.Items.Add("科目");
+			item.SubItems.Add("項目");
+			item = this.listView1.Items.Add("科目");
+			item.SubItems.Add("金額");
+			this.listView1.Items.Add(USER_APPOINTMENT);
+
+			MakeComboItems();
+		}
+		
+		protected override void FormSetting()
+		{
+			this.checkBoxPrintSubTotal.Visible = true;
+			this.checkBoxBatchPrint.Visible = false;
+			this.checkBoxPrintLimit.Visible = false;
+		}
+	}
+}

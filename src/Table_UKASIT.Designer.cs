@@ -1,0 +1,128 @@
+namespace Hand.Fendevio.Uchi31
+{
+	partial class Table_UKASIT
+	{
+		/// <summary> 
+		/// 必要なデザイナ変数です。
+		/// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+		/// <summary> 
+		/// 使用中のリソースをすべてクリーンアップします。
+		/// </summary>
+		/// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region コンポーネント デザイナで生成されたコード
+
+		/// <summary> 
+		/// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+		/// コード エディタで変更しないでください。
+		/// </summary>
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( Table_UKASIT ) );
+            this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.laTextBox2 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.SuspendLayout();
+            // 
+            // rowList1
+            // 
+            this.rowList1.AlternatingRowColor = System.Drawing.Color.Cornsilk;
+            this.rowList1.Anchor = ( ( System.Windows.Forms.AnchorStyles )( ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom )
+                        | System.Windows.Forms.AnchorStyles.Left ) ) );
+            this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList1.ColumnCursorHeight = 0;
+            this.rowList1.CurrentRowNum = 0;
+            this.rowList1.DataRows = null;
+            this.rowList1.DesignRowCount = 20;
+            this.rowList1.Font = new System.Drawing.Font( "ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 128 ) ) );
+            this.rowList1.FooterCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.FooterCells" ) ) );
+            this.rowList1.FooterCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.FooterCells1" ) ) );
+            this.rowList1.FooterFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.FooterFixedCells" ) ) );
+            this.rowList1.FooterFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.FooterFixedCells1" ) ) );
+            this.rowList1.FooterHeight = 21;
+            this.rowList1.FooterWidth = 682;
+            this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.OneRecord;
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells1" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells2" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells3" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells4" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells5" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells6" ) ) );
+            this.rowList1.HeaderFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells7" ) ) );
+            this.rowList1.HeaderHeight = 41;
+            this.rowList1.HeaderWidth = 682;
+            this.rowList1.Location = new System.Drawing.Point( 1, 1 );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells1" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells2" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells3" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells4" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells5" ) ) );
+            this.rowList1.MeisaiCells.Add( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells6" ) ) );
+            this.rowList1.MeisaiFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells" ) ) );
+            this.rowList1.MeisaiFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells1" ) ) );
+            this.rowList1.MeisaiFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells2" ) ) );
+            this.rowList1.MeisaiFixedCells.Add( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells3" ) ) );
+            this.rowList1.Name = "rowList1";
+            this.rowList1.RowCursorWidth = 15;
+            this.rowList1.ShowColumnCursor = false;
+            this.rowList1.ShowRowCursor = true;
+            this.rowList1.Size = new System.Drawing.Size( 697, 298 );
+            this.rowList1.TabIndex = 0;
+            this.rowList1.Text = "rowList1";
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point( 176, 87 );
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size( 100, 20 );
+            this.laTextBox1.TabIndex = 1;
+            // 
+            // laTextBox2
+            // 
+            this.laTextBox2.Cell = null;
+            this.laTextBox2.CurrentRecordNum = 0;
+            this.laTextBox2.DataItem = null;
+            this.laTextBox2.IsInput = false;
+            this.laTextBox2.Location = new System.Drawing.Point( 306, 87 );
+            this.laTextBox2.Name = "laTextBox2";
+            this.laTextBox2.Size = new System.Drawing.Size( 100, 20 );
+            this.laTextBox2.TabIndex = 2;
+            // 
+            // Table_UKASIT
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF( 7F, 13F );
+            this.ClientSize = new System.Drawing.Size( 895, 323 );
+            this.Controls.Add( this.laTextBox2 );
+            this.Controls.Add( this.laTextBox1 );
+            this.Controls.Add( this.rowList1 );
+            this.Name = "Table_UKASIT";
+            this.Controls.SetChildIndex( this.DummyScrollControl, 0 );
+            this.Controls.SetChildIndex( this.rowList1, 0 );
+            this.Controls.SetChildIndex( this.laTextBox1, 0 );
+            this.Controls.SetChildIndex( this.laTextBox2, 0 );
+			this.ResumeLayout( false );
+			this.PerformLayout();
+
+		}
+		#endregion
+        private Hand.Fendevio.Lambda.Controls.RowList rowList1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
+	}
+}
