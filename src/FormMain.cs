@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Uchi31
+{
+    /// <summary>
+    /// メイン画面 (MDI 親)。左に帳票のツリー、子画面に各帳票。
+    /// </summary>
+    public partial class FormMain : Form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        private MenuStrip menuStrip1;
+
+        private ToolStripMenuItem menuFile;
+
+        private ToolStripMenuItem menuFileExit;
+
+        private TreeView treeView1;
+
+        private Splitter splitter1;
+
+        public FormMain(DataManager D_)
+        {
+            this.InitializeComponent();
+            this.OpenData(D_);
+        }
+
+        /// <summary>開いているデータ</summary>
+        public DataManager D { get; private set; }
+
+        /// <summary>開いているデータの計算</summary>
+        public CalculateMain Calc { get; private set; }
+
+        /// <summary>
+        /// データを開いて計算をつなぎ、ツリーを作り直す。
+        /// </summary>
+        public void OpenData(DataManager D_)
+        {
+            foreach (Form child in this.MdiChildren)
+            {
+                child.Close();
+            }
+            this.D = D_;
+            this.Calc = new CalculateMain(D_);
+            this.BuildTree();
+        }
+
+        /// <summary>
+        /// MainMenu の行からツリーを作る。
+        /// </summary>
+        private void BuildTree()
+        {
+            this.treeView1.BeginUpdate();
+            this.treeView1.Nodes.Clear();
+            TreeNode uchi = new TreeNode("内訳書") { Name = "UCHI" };
+            TreeNode gaiky = new TreeNode("概況書") { Name = "GAIKY" };
+            Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode> { { "UCHI", uchi }, { "GAIKY", gaiky } };
+            DataRow[] rows = this.D.T.Tables["MainMenu"].Select("", "SORT");
+            foreach (DataRow row in rows)
+            {
+                TreeNode node = new TreeNode(row["MEI"].ToString()) { Name = row["ID"] + "_" + row["KUBUN"], Tag = row["ID"].ToString() };
+                nodes[row["ID"].ToString()] = node;
+            }
+            foreach (DataRow row in rows)
+            {
+                TreeNode node = nodes[row["ID"].ToString()];
+                TreeNode parent;
+                if (nodes.TryGetValue(row["PARENT_ID"].ToString(), out parent) && parent != node)
+                {
+                    parent.Nodes.Add(node);
+                }
+                else
+                {
+                    this.treeView1.Nodes.Add(node);
+                }
+            }
+            this.treeView1.Nodes.Insert(1, uchi);
+            this.treeView1.Nodes.Insert(2, gaiky);
+            uchi.Expand();
+            gaiky.Expand();
+            this.treeView1.EndUpdate();
+        }
+
+        private void menuFileExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new MenuStrip();
+            this.menuFile = new ToolStripMenuItem();
+            this.menuFileExit = new ToolStripMenuItem();
+            this.treeView1 = new TreeView();
+            this.splitter1 = new Splitter();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // menuStrip1
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
+            this.menuStrip1.Name = "menuStrip1";
+            // menuFile
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
+            this.menuFile.Name = "menuFile";
+            this.menuFile.Text = "ファイル(&F)";
+            // menuFileExit
+            this.menuFileExit.Name = "menuFileExit";
+            this.menuFileExit.Text = "終了(&X)";
+            this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // treeView1
+            this.treeView1.Dock = DockStyle.Left;
+            this.treeView1.Name = "treeView1";
+            this.treeView1.Width = 240;
+            // splitter1
+            this.splitter1.Dock = DockStyle.Left;
+            this.splitter1.Name = "splitter1";
+            // FormMain
+            this.ClientSize = new System.Drawing.Size(1024, 720);
+            this.Controls.Add(this.splitter1);
+            this.Controls.Add(this.treeView1);
+            this.Controls.Add(this.menuStrip1);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "FormMain";
+            this.Text = Program.PRODUCTNAME;
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

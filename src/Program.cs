@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Uchi31
+{
+    /// <summary>
+    /// プログラムの開始。
+    /// </summary>
+    internal static class Program
+    {
+        /// <summary>プログラム名</summary>
+        public const string PRODUCTNAME = "内訳概況書31";
+
+        /// <summary>新規データの表定義</summary>
+        public static string SchemaFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Uchi31Schema.xml");
+
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormMain(new DataManager(SchemaFile)));
+        }
+    }
+}
