@@ -1,15 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinTabbedMdi;
-using Hand.Common;
-using Hand.DB;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 
@@ -203,7 +194,7 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         /// <param name="name_">スプレッドの名前</param>
         /// <param name="type_">開かれた(使用可能の)タブ</param>
-        public static void HelpMain(string name_, int type_)
+        public static void HelpMain(string name_, int type_ = 0)
         {
             // Help is best-effort: any failure while finding or opening the PDF is swallowed so
             // the screen the user is on is never interrupted.
