@@ -47,7 +47,7 @@ namespace Hand.Fendevio.Uchi31
 			}
 		}
 
-		protected override string MakeSortKey(string sortKey_, string column_, SortInfo sortInfo_, System.Windows.Forms.SortOrder order_)
+		protected override string MakeSortKey(string sortKey_, string column_, SortInfo sortInfo_, SortOrder order_)
 		{
             string sortType = sortInfo_.SortKind == SortKind.降順 ? " DESC" : " ASC";
 

@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Uchi31.PrintSetting
 
         public override void LoadSetting()
         {
-            SortUtility sortU = SortUtility.FormSortLoad(this._formID, _dm);
+            FormSort sortU = SortUtility.FormSortLoad(this._formID, _dm);
             if (sortU.EnabledBatchPrint())
             {
                 this.checkBoxPrintLimit.Checked = _dm[this._fieldName].I == 1;
