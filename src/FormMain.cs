@@ -19,6 +19,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileExit;
 
+        private ToolStripMenuItem menuEdit;
+
+        private ToolStripMenuItem menuEditSort;
+
         private TreeView treeView1;
 
         private Splitter splitter1;
@@ -104,6 +108,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
             this.menuFileExit = new ToolStripMenuItem();
+            this.menuEdit = new ToolStripMenuItem();
+            this.menuEditSort = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
             this.menuStrip1.SuspendLayout();
@@ -119,6 +125,16 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // menuEdit
+            this.menuStrip1.Items.Add(this.menuEdit);
+            this.menuEdit.DropDownItems.AddRange(new ToolStripItem[] { this.menuEditSort });
+            this.menuEdit.Name = "menuEdit";
+            this.menuEdit.Text = "編集(&E)";
+            this.menuEdit.DropDownOpening += new EventHandler(this.menuEdit_DropDownOpening);
+            // menuEditSort
+            this.menuEditSort.Name = "menuEditSort";
+            this.menuEditSort.Text = "並べ替え(&S)...";
+            this.menuEditSort.Click += new EventHandler(this.menuEditSort_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";

@@ -491,8 +491,9 @@ namespace Hand.Fendevio.Uchi31
                     {
                         foreach (DataRow dr in rows_)
                         {
-                            dr[colname] = decimal.Parse(
-                                dr[Utility.GetColumnName(sortInfo_.FieldName)].ToString());
+                            decimal value;
+                            dr[colname] = decimal.TryParse(
+                                dr[Utility.GetColumnName(sortInfo_.FieldName)].ToString(), out value) ? value : 0m;
                         }
                     }
                     sortKey_ = this.MakeSortKey(sortKey_,

@@ -21,7 +21,18 @@ namespace Hand.Fendevio.Uchi31
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FormMain(new DataManager(SchemaFile)));
+            Application.Run(new FormMain(NewData()));
+        }
+
+        /// <summary>
+        /// 新規データ: 表定義から作り、内訳書の並べ替え・小計の初期設定とリスト順を入れる。
+        /// </summary>
+        public static DataManager NewData()
+        {
+            DataManager d = new DataManager(SchemaFile);
+            SortUtility.SetDefaultData(d);
+            d.Modified = false;
+            return d;
         }
     }
 }

@@ -1,6 +1,10 @@
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Uchi31;
+using Xunit;
+
+// WinForms under Mono is not safe to drive from several threads at once (fontconfig asserts, handles go missing).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Uchi31.Tests
 {

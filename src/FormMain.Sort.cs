@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Hand.Fendevio.Uchi31
+{
+    public partial class FormMain
+    {
+        /// <summary>
+        /// 作業中の内訳書の ID。アクティブな子画面 ("UYOKIN_UCHI" / "Table_UYOKIN")、なければツリーで選んだ帳票。
+        /// 内訳書でなければ null。
+        /// </summary>
+        public string GetActiveUchiwakeId()
+        {
+            string name = this.ActiveMdiChild != null ? this.ActiveMdiChild.Name
+                : this.treeView1.SelectedNode != null ? this.treeView1.SelectedNode.Name : null;
+            if (string.IsNullOrEmpty(name))
+            {
+                return null;
+            }
+            string id = name.StartsWith("Table_", StringComparison.Ordinal) ? name.Substring(6) : name.Split('_')[0];
+            foreach (DataRow row in this.D.T.Tables["MainMenu"].Rows)
+            {
+                if (row["ID"].ToString() == id && row["KUBUN"].ToString() == "UCHI")
+                {
+                    return id;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 子画面をデータから描き直す (並べ替え・取り込みのあと)。
+        /// </summary>
+        public void RedrawMDIChildren()
+        {
+            foreach (Form child in this.MdiChildren)
+            {
+                MethodInfo redraw = child.GetType().GetMethod("DBReDraw", Type.EmptyTypes);
+                if (redraw != null)
+                {
+                    redraw.Invoke(child, null);
+                }
+                child.Refresh();
+            }
+        }
+
+        private void menuEdit_DropDownOpening(object sender, EventArgs e)
+        {
+            this.menuEditSort.Enabled = this.GetActiveUchiwakeId() != null;
+        }
+
+        /// <summary>
+        /// 並べ替え: 作業中の内訳書の並べ替えダイアログを出し、OK なら子画面を描き直す。
+        /// </summary>
+        private void menuEditSort_Click(object sender, EventArgs e)
+        {
+            string id = this.GetActiveUchiwakeId();
+            if (id == null)
+            {
+                return;
+            }
+            using (FormSort form = SortUtility.FormSortLoad(id, this.D))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.RedrawMDIChildren();
+                }
+            }
+        }
+    }
+}
