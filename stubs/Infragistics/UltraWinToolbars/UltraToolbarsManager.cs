@@ -43,9 +43,18 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return this.dockWithinContainer; }
             set
             {
-                this.dockWithinContainer?.Controls.Remove(this.ToolStrip);
+                if (this.dockWithinContainer != null)
+                {
+                    this.dockWithinContainer.ControlAdded -= this.Container_ControlAdded;
+                    this.dockWithinContainer.Controls.Remove(this.ToolStrip);
+                }
                 this.dockWithinContainer = value;
-                value?.Controls.Add(this.ToolStrip);
+                if (value != null)
+                {
+                    value.Controls.Add(this.ToolStrip);
+                    this.ToolStrip.SendToBack();
+                    value.ControlAdded += this.Container_ControlAdded;
+                }
             }
         }
 
@@ -60,6 +69,15 @@ namespace Infragistics.Win.UltraWinToolbars
         public void EndInit()
         {
             this.ToolStrip.ResumeLayout();
+        }
+
+        /// <summary>後から置かれたコントロールより外側(上端)にツールバーを保つ。</summary>
+        private void Container_ControlAdded(object sender, ControlEventArgs e)
+        {
+            if (e.Control != this.ToolStrip)
+            {
+                this.ToolStrip.SendToBack();
+            }
         }
 
         internal void OnToolClick(ToolBase tool)
