@@ -301,6 +301,7 @@ namespace Hand.Fendevio.Uchi31
                 // KKIHON is first so that a change to an "X_" field, or a full run, derives the
                 // era and filing codes before the other forms. DKIHON is last and copies a value
                 // after all the others.
+                calculateOrder.Clear();
                 calculateOrder.Add(new CalculateKKIHON());
                 calculateOrder.Add(new CalculateUYOKIN());
                 calculateOrder.Add(new CalculateUUKETE());

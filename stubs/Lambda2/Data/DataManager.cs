@@ -95,16 +95,33 @@ namespace Hand.Fendevio.Lambda
         {
             foreach (DataTable table in this.T.Tables)
             {
+                // 列は DBNull を持たない (既定値にする)。
+                table.ColumnChanging += (s, e) =>
+                {
+                    if (e.ProposedValue == null || e.ProposedValue == DBNull.Value)
+                    {
+                        e.ProposedValue = e.Column.DefaultValue;
+                    }
+                };
                 table.ColumnChanged += (s, e) => { this.Modified = true; this.Raise(s, e); };
+                // 削除は行が表から外れてから知らせる (削除済みの行が残っていると計算の行読みが失敗する)。
                 table.RowChanged += (s, e) =>
                 {
-                    if (e.Action == DataRowAction.Add || e.Action == DataRowAction.Change)
+                    if (e.Action == DataRowAction.Add || e.Action == DataRowAction.Change
+                        || (e.Action == DataRowAction.Commit && e.Row.RowState == DataRowState.Detached))
                     {
                         this.Modified = true;
                         this.Raise(s, e);
                     }
                 };
-                table.RowDeleted += (s, e) => { this.Modified = true; this.Raise(s, e); };
+                table.RowDeleted += (s, e) =>
+                {
+                    this.Modified = true;
+                    if (e.Row.RowState == DataRowState.Detached)
+                    {
+                        this.Raise(s, e);
+                    }
+                };
             }
         }
 
