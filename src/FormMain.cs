@@ -85,6 +85,47 @@ namespace Hand.Fendevio.Uchi31
             this.treeView1.EndUpdate();
         }
 
+        /// <summary>
+        /// 帳票 ID の画面 (Table_&lt;ID&gt;) を開いているデータで MDI 子画面として開く。開いていれば前に出す。
+        /// </summary>
+        public FormMDIBase OpenChild(string id_, string text_)
+        {
+            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + id_);
+            if (type == null || !typeof(FormMDIBase).IsAssignableFrom(type))
+            {
+                return null;
+            }
+            foreach (Form child in this.MdiChildren)
+            {
+                if (child.GetType() == type)
+                {
+                    child.Activate();
+                    return (FormMDIBase)child;
+                }
+            }
+            FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
+            form.Text = text_;
+            form.MdiParent = this;
+            form.Show();
+            return form;
+        }
+
+        private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && e.Node.Tag is string)
+            {
+                this.OpenChild((string)e.Node.Tag, e.Node.Text);
+            }
+        }
+
+        private void treeView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return && this.treeView1.SelectedNode != null && this.treeView1.SelectedNode.Tag is string)
+            {
+                this.OpenChild((string)this.treeView1.SelectedNode.Tag, this.treeView1.SelectedNode.Text);
+            }
+        }
+
         private void menuFileExit_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -123,6 +164,8 @@ namespace Hand.Fendevio.Uchi31
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";
             this.treeView1.Width = 240;
+            this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
+            this.treeView1.KeyDown += new KeyEventHandler(this.treeView1_KeyDown);
             // splitter1
             this.splitter1.Dock = DockStyle.Left;
             this.splitter1.Name = "splitter1";
