@@ -224,7 +224,7 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
-            if (cell_.ControlType == CellControl.TextArray && value_ != string.Empty)
+            if (cell_.ControlType == CellControl.TextArray && cell_.Items.Length == 0 && value_ != string.Empty)
             {
                 string[,] list = this.D[cell_.FieldName].L[row_];
                 if (list != null)

@@ -445,7 +445,7 @@ namespace Hand.Fendevio.Lambda.Controls
             {
                 Rectangle r = this.Inner(cell.Bounds, top_);
                 this.PaintBox(g_, r, back_);
-                this.PaintText(g_, cell.Text, r, cell.Alignment, true);
+                this.PaintText(g_, cell.Text, r, cell.Alignment);
             }
         }
 
@@ -453,8 +453,9 @@ namespace Hand.Fendevio.Lambda.Controls
         {
             Rectangle r = this.Inner(cell_.Bounds, top_);
             this.PaintBox(g_, r, back_);
-            string text = Row.GetPaintText(cell_, this.GetValue(cell_, row_));
-            this.PaintText(g_, text, r, cell_.ValueType == ValueType.Number ? StringAlignment.Far : StringAlignment.Near, cell_.MultiLine);
+            bool editing = this.editor != null && this.editor.Visible && cell_ == this.ActiveCell && (row_ < 0 || row_ == this.CurrentRowNum);
+            string text = editing ? null : Row.GetPaintText(cell_, this.GetValue(cell_, row_));
+            this.PaintText(g_, text, r, cell_.ValueType == ValueType.Number ? StringAlignment.Far : StringAlignment.Near);
         }
 
         private Rectangle Inner(Rectangle bounds_, int top_)
@@ -472,7 +473,7 @@ namespace Hand.Fendevio.Lambda.Controls
             }
         }
 
-        private void PaintText(Graphics g_, string text_, Rectangle r_, StringAlignment align_, bool wrap_)
+        private void PaintText(Graphics g_, string text_, Rectangle r_, StringAlignment align_)
         {
             if (string.IsNullOrEmpty(text_))
             {
@@ -483,10 +484,7 @@ namespace Hand.Fendevio.Lambda.Controls
                 format.Alignment = align_;
                 format.LineAlignment = StringAlignment.Center;
                 format.Trimming = StringTrimming.Character;
-                if (!wrap_)
-                {
-                    format.FormatFlags = StringFormatFlags.NoWrap;
-                }
+                format.FormatFlags = StringFormatFlags.NoWrap;
                 Rectangle t = Rectangle.Inflate(r_, -2, 0);
                 g_.DrawString(text_, this.Font, SystemBrushes.WindowText, t, format);
             }
@@ -609,7 +607,8 @@ namespace Hand.Fendevio.Lambda.Controls
             Point mine = OffsetInForm(this);
             Point parent = OffsetInForm(this.editor.Parent);
             r.Offset(mine.X - parent.X, mine.Y - parent.Y);
-            this.editor.Bounds = r;
+            int height = this.editor is TextBox && ((TextBox)this.editor).Multiline ? r.Height : Math.Min(r.Height, this.editor.PreferredSize.Height);
+            this.editor.Bounds = new Rectangle(r.X, r.Y + (r.Height - height) / 2, r.Width, height);
         }
 
         private static Point OffsetInForm(Control c_)
