@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Lambda.Controls
         /// <summary>移動キー。処理したら true</summary>
         bool EditorKey(Control editor_, Keys keyData_);
 
-        /// <summary>エディタからフォーカスが離れた (入力の確定)</summary>
+        /// <summary>エディタからフォーカスが離れた・検証された (入力の確定)</summary>
         void EditorLeave(Control editor_);
 
         void EditorWheel(Control editor_, MouseEventArgs e_);
@@ -53,6 +53,15 @@ namespace Hand.Fendevio.Lambda.Controls
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
+            if (this.Host != null)
+            {
+                this.Host.EditorLeave(this);
+            }
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
             if (this.Host != null)
             {
                 this.Host.EditorLeave(this);
@@ -103,6 +112,15 @@ namespace Hand.Fendevio.Lambda.Controls
         {
             base.OnLeave(e);
             if (this.Host != null && !this.DroppedDown)
+            {
+                this.Host.EditorLeave(this);
+            }
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (this.Host != null)
             {
                 this.Host.EditorLeave(this);
             }
