@@ -3,7 +3,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Uchi31;
 using Xunit;
 
-// WinForms under Mono is not safe to drive from several threads at once (fontconfig asserts, handles go missing).
+// The calculators' list in CalculateMain is static: tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Uchi31.Tests
