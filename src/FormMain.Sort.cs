@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Uchi31
 {
@@ -37,12 +37,11 @@ namespace Hand.Fendevio.Uchi31
         {
             foreach (Form child in this.MdiChildren)
             {
-                MethodInfo redraw = child.GetType().GetMethod("DBReDraw", Type.EmptyTypes);
-                if (redraw != null)
+                FormMDIBase mdi = child as FormMDIBase;
+                if (mdi != null)
                 {
-                    redraw.Invoke(child, null);
+                    mdi.DBReDraw();
                 }
-                child.Refresh();
             }
         }
 
