@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinToolbars;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 

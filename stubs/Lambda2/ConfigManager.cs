@@ -83,6 +83,9 @@ namespace Hand.Fendevio.Lambda
         /// <summary>データの作業フォルダ</summary>
         public string WorkDirectory { get; set; }
 
+        /// <summary>旧バージョンのデータの作業フォルダ</summary>
+        public string OldWorkDirectory { get; set; }
+
         /// <summary>データ一覧で選んでいるフォルダ</summary>
         public string SelectDirectory { get; set; }
 
