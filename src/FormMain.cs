@@ -17,6 +17,16 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFile;
 
+        private ToolStripMenuItem menuFileNew;
+
+        private ToolStripMenuItem menuFileOpen;
+
+        private ToolStripMenuItem menuFileSave;
+
+        private ToolStripMenuItem menuFileDelete;
+
+        private ToolStripSeparator menuFileSeparator1;
+
         private ToolStripMenuItem menuFileExit;
 
         private TreeView treeView1;
@@ -47,6 +57,7 @@ namespace Hand.Fendevio.Uchi31
             this.D = D_;
             this.Calc = new CalculateMain(D_);
             this.BuildTree();
+            this.ShowTitle();
         }
 
         /// <summary>
@@ -103,6 +114,11 @@ namespace Hand.Fendevio.Uchi31
         {
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
+            this.menuFileNew = new ToolStripMenuItem();
+            this.menuFileOpen = new ToolStripMenuItem();
+            this.menuFileSave = new ToolStripMenuItem();
+            this.menuFileDelete = new ToolStripMenuItem();
+            this.menuFileSeparator1 = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
@@ -112,9 +128,30 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
+            // menuFileNew
+            this.menuFileNew.Name = "menuFileNew";
+            this.menuFileNew.ShortcutKeys = Keys.Control | Keys.N;
+            this.menuFileNew.Text = "新規作成(&N)";
+            this.menuFileNew.Click += new EventHandler(this.menuFileNew_Click);
+            // menuFileOpen
+            this.menuFileOpen.Name = "menuFileOpen";
+            this.menuFileOpen.ShortcutKeys = Keys.Control | Keys.O;
+            this.menuFileOpen.Text = "開く(&O)...";
+            this.menuFileOpen.Click += new EventHandler(this.menuFileOpen_Click);
+            // menuFileSave
+            this.menuFileSave.Name = "menuFileSave";
+            this.menuFileSave.ShortcutKeys = Keys.Control | Keys.S;
+            this.menuFileSave.Text = "保存(&S)";
+            this.menuFileSave.Click += new EventHandler(this.menuFileSave_Click);
+            // menuFileDelete
+            this.menuFileDelete.Name = "menuFileDelete";
+            this.menuFileDelete.Text = "データの削除(&D)...";
+            this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
+            // menuFileSeparator1
+            this.menuFileSeparator1.Name = "menuFileSeparator1";
             // menuFileExit
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
@@ -135,6 +172,7 @@ namespace Hand.Fendevio.Uchi31
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormMain";
             this.Text = Program.PRODUCTNAME;
+            this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Hand.Fendevio.DM2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Uchi31.Properties;

@@ -4,7 +4,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Uchi31.Properties;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 

@@ -21,7 +21,19 @@ namespace Hand.Fendevio.Uchi31
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FormMain(new DataManager(SchemaFile)));
+            // 起動画面で新規作成か、一覧から開くデータを選ぶ。
+            DataManager d = null;
+            using (FormOpening opening = new FormOpening())
+            {
+                while (d == null && opening.ShowDialog() == DialogResult.OK)
+                {
+                    d = opening.SelectedMode == OpeningSelect.New ? new DataManager(SchemaFile) : FormMain.SelectData(null);
+                }
+            }
+            if (d != null)
+            {
+                Application.Run(new FormMain(d));
+            }
         }
     }
 }

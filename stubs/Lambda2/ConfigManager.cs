@@ -75,7 +75,7 @@ namespace Hand.Fendevio.Lambda
         {
             this.WorkDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Uchi31Data");
             this.IsTooltipShow = true;
-            this.HelpFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Uchi31.pdf");
+            this.HelpFile = string.Empty;
             this.HelpViewer = string.Empty;
             this.UchiwakeSetting = new UchiwakeSetting();
         }
@@ -100,7 +100,7 @@ namespace Hand.Fendevio.Lambda
 
         public bool IsTooltipShow { get; set; }
 
-        /// <summary>マニュアル (PDF)</summary>
+        /// <summary>マニュアル (PDF)。空ならプログラムのフォルダの Uchi31.pdf。</summary>
         public string HelpFile { get; set; }
 
         /// <summary>PDF を開くコマンド ({0} ファイル, {1} ページ)。空ならシステムの既定の表示。</summary>

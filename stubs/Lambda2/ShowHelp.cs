@@ -20,8 +20,8 @@ namespace Hand.Fendevio.Lambda
         {
             LastPage = page_;
             Setting setting = ConfigManager.GetInstance().Setting;
-            string file = setting.HelpFile;
-            if (string.IsNullOrEmpty(file) || !File.Exists(file))
+            string file = string.IsNullOrEmpty(setting.HelpFile) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Uchi31.pdf") : setting.HelpFile;
+            if (!File.Exists(file))
             {
                 Hand.Fendevio.FendevioCommon2.MessageManager.SimpleMessageShow("ヘルプ",
                     "マニュアルがインストールされていません。" + Environment.NewLine + file + Environment.NewLine + "(" + page_ + " ページ)",

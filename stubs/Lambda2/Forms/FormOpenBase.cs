@@ -104,6 +104,7 @@ namespace Hand.Fendevio.Lambda
             // 派生側のデザイナがツリーをフォームに置き直していても、元の場所に戻す。
             this.splitContainer1.Panel1.Controls.Add(this.userControlFolderTree);
             this.userControlFolderTree.Dock = DockStyle.Fill;
+            this.splitContainer1.SplitterDistance = 223;
             this.ShowWorkDirectory(ConfigManager.GetInstance().Setting.SelectDirectory ?? this.WorkDirectory);
             base.OnLoad(e);
         }
@@ -189,7 +190,7 @@ namespace Hand.Fendevio.Lambda
             this.splitContainer1.Dock = DockStyle.Fill;
             this.splitContainer1.Panel1.Controls.Add(this.userControlFolderTree);
             this.splitContainer1.Panel2.Controls.Add(this.userControlDataList1);
-            this.splitContainer1.SplitterDistance = 223;
+            this.splitContainer1.FixedPanel = FixedPanel.Panel1;
             // userControlFolderTree
             this.userControlFolderTree.Dock = DockStyle.Fill;
             this.userControlFolderTree.SelectDirectoryChanged += new EventHandler(this.userControlFolderTree_SelectDirectoryChanged);

@@ -114,7 +114,7 @@ namespace Hand.Fendevio.Lambda
                 page.Controls.Add(controls_[i + 1]);
                 if (controls_[i + 1] is TextBox && controls_[i + 1] != this.textHelpViewer)
                 {
-                    Button browse = new Button { Text = "参照...", Location = new Point(710, y - 1), Size = new Size(80, 26), Tag = controls_[i + 1] };
+                    Button browse = new Button { Text = "参照...", Location = new Point(690, y - 1), Size = new Size(80, 26), Tag = controls_[i + 1] };
                     browse.Click += new EventHandler(this.buttonBrowse_Click);
                     page.Controls.Add(browse);
                 }
@@ -131,10 +131,10 @@ namespace Hand.Fendevio.Lambda
             this.panelButton = new Panel();
             this.buttonOK = new Button();
             this.buttonCancel = new Button();
-            this.textWorkDirectory = new TextBox { Width = 500 };
-            this.textOldWorkDirectory = new TextBox { Width = 500 };
-            this.textHelpFile = new TextBox { Width = 500 };
-            this.textHelpViewer = new TextBox { Width = 500 };
+            this.textWorkDirectory = new TextBox { Width = 480 };
+            this.textOldWorkDirectory = new TextBox { Width = 480 };
+            this.textHelpFile = new TextBox { Width = 480 };
+            this.textHelpViewer = new TextBox { Width = 480 };
             this.checkTooltip = new CheckBox { Text = "ツールチップを表示する", Width = 300 };
             this.comboTextEncoding = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160 };
             this.comboTextEncoding.Items.AddRange(new object[] { "Shift_JIS", "UTF-8" });
@@ -157,17 +157,16 @@ namespace Hand.Fendevio.Lambda
             this.panelButton.Controls.Add(this.buttonCancel);
             this.panelButton.Dock = DockStyle.Bottom;
             this.panelButton.Height = 44;
-            this.buttonOK.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonOK.Location = new Point(700, 8);
             this.buttonOK.Size = new Size(120, 28);
             this.buttonOK.Text = "OK";
             this.buttonOK.Click += new EventHandler(this.buttonOK_Click);
-            this.buttonCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonCancel.DialogResult = DialogResult.Cancel;
             this.buttonCancel.Location = new Point(830, 8);
             this.buttonCancel.Size = new Size(120, 28);
             this.buttonCancel.Text = "キャンセル";
             // FormOptionSettingBase
+            this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
             this.ClientSize = new Size(984, 663);
             this.Controls.Add(this.panelPages);

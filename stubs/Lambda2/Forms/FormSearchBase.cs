@@ -173,8 +173,8 @@ namespace Hand.Fendevio.Lambda
             this.textNendoToMax = new TextBox { Width = 150 };
             this.textDateStartMM = new UltraNumericEditor { Maximum = 12, Width = 60 };
             this.textDateEndMM = new UltraNumericEditor { Maximum = 12, Width = 60 };
-            this.dateLastWriteMin = new DateTimePicker { ShowCheckBox = true, Checked = false, Width = 160 };
-            this.dateLastWriteMax = new DateTimePicker { ShowCheckBox = true, Checked = false, Width = 160 };
+            this.dateLastWriteMin = new DateTimePicker { ShowCheckBox = true, Checked = false, Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy/MM/dd", Width = 160 };
+            this.dateLastWriteMax = new DateTimePicker { ShowCheckBox = true, Checked = false, Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy/MM/dd", Width = 160 };
             this.checkSubDirectory = new CheckBox { Text = "下位のフォルダも検索する", Width = 300 };
             this.SuspendLayout();
             // flowLayoutPanel1
