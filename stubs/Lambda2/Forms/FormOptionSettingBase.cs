@@ -112,7 +112,7 @@ namespace Hand.Fendevio.Lambda
                 }
                 controls_[i + 1].Location = new Point(200, y);
                 page.Controls.Add(controls_[i + 1]);
-                if (controls_[i + 1] is TextBox && controls_[i + 1] != this.textHelpViewer)
+                if (controls_[i + 1] == this.textWorkDirectory || controls_[i + 1] == this.textOldWorkDirectory)
                 {
                     Button browse = new Button { Text = "参照...", Location = new Point(690, y - 1), Size = new Size(80, 26), Tag = controls_[i + 1] };
                     browse.Click += new EventHandler(this.buttonBrowse_Click);
@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Lambda
             this.ultraTree1.Nodes.Add(this.AddPage("データフォルダ", new Label { Text = "作業フォルダ" }, this.textWorkDirectory));
             this.ultraTree1.Nodes.Add(this.AddPage("表示", null, this.checkTooltip));
             this.ultraTree1.Nodes.Add(this.AddPage("テキスト入出力", new Label { Text = "文字コード" }, this.comboTextEncoding));
-            this.ultraTree1.Nodes.Add(this.AddPage("ヘルプ", new Label { Text = "マニュアル (PDF)" }, this.textHelpFile, new Label { Text = "表示コマンド ({0} ファイル {1} ページ)" }, this.textHelpViewer));
+            this.ultraTree1.Nodes.Add(this.AddPage("ヘルプ", new Label { Text = "マニュアル (PDF)" }, this.textHelpFile, new Label { Text = "表示コマンド" }, this.textHelpViewer));
             this.nodeOld = this.AddPage("旧バージョン", new Label { Text = "旧バージョンの作業フォルダ" }, this.textOldWorkDirectory);
             this.ultraTree1.Nodes.Add(this.nodeOld);
             this.ultraTree1.AfterSelect += new TreeViewEventHandler(this.ultraTree1_AfterSelect);
