@@ -56,9 +56,9 @@ namespace Uchi31.Tests
         }
 
         /// <summary>Opens the sort dialog of the statement, picks a list row, lets setUp set the user keys, presses OK.</summary>
-        private static DialogResult Sort(DataManager d, int listRow, Action<FormSort> setUp)
+        private static DialogResult Sort(DataManager d, int listRow, Action<FormSort> setUp, string id = "UKARII")
         {
-            using (FormSort form = SortUtility.FormSortLoad("UKARII", d))
+            using (FormSort form = SortUtility.FormSortLoad(id, d))
             {
                 form.Show();
                 ListView list = Find<ListView>(form, "listView1");
@@ -96,6 +96,25 @@ namespace Uchi31.Tests
                 d["UKARII_T_0_ItemName1"].S, d["UKARII_T_0_SortKind1"].S, d["UKARII_T_0_ItemName2"].S,
                 d["UKARII_T_0_SortKind2"].S, d["UKARII_T_0_ItemName3"].S,
             });
+        }
+
+        [Fact]
+        public void SortCommandWorksOnTheActiveScreenWhichIsRedrawnAfterwards()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            FormMDIBase screen = main.OpenChild("UKARIB", "仮払金");
+            DataTable t = main.D.T.Tables["UKARIB1"];
+            t.Rows[0]["C5"] = "Cc";
+            t.Rows[2]["C5"] = "Aa";
+            Assert.Equal("UKARIB", main.GetActiveUchiwakeId());
+
+            Sort(main.D, 0, null, "UKARIB");
+            main.RedrawMDIChildren();
+            DataRow[] shown = ((Hand.Fendevio.Lambda.Controls.RowList)screen.RowList[0]).meisai.DataRows;
+            Assert.Equal(new[] { "Aa", "Cc", "" }, shown.Take(3).Select(r => r["C5"].ToString()).ToArray());
+            Assert.All(shown, r => Assert.NotEqual(DataRowState.Detached, r.RowState));
+            main.Close();
         }
 
         [Fact]
@@ -169,7 +188,7 @@ namespace Uchi31.Tests
         }
 
         [Fact]
-        public void TypedValueNotInTheListIsAddedToListData()
+        public void NewMasterEntryIsAddedToListDataOnceIgnoringSpaces()
         {
             DataManager d = Ukarii();
             DataTable t = d.T.Tables["UKARII1"];
