@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Sql;
 namespace Hand.Fendevio.Uchi31
 {
     /// <summary>

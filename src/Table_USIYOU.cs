@@ -3,10 +3,6 @@ using System.Data;
 using System.Data.Common;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Tool;
-using Hand.Fendevio.common2;
-using Hand.Fendevio.InformationUnit;
-using Uchi31.common;
 namespace Hand.Fendevio.Uchi31
 {
     public class Table_USIYOU : FormMDIBase

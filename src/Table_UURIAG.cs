@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using WK = Hand.Fendevio.Common.Workings;
-using Hand.Fendevio.Uchi31.bat;
 using Hand.Fendevio.Lambda;
 
 

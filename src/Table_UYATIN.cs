@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Controls = Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Uchi31
 {

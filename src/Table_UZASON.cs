@@ -5,11 +5,8 @@ namespace Hand.Fendevio.Uchi31
 	using System.Windows.Forms;
 	using Hand.Fendevio.Lambda;
 	using Hand.Fendevio.Lambda.Controls;
-	using Hand.Fendevio.Shared;
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinToolbars;
-	using Hand.Fendevio.Common;
-	using Hand.Fendevio.Common.Controls;
 
 	/// <summary>
 	/// Table_UZASON の概要の説明です。
