@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
@@ -39,33 +41,38 @@ namespace Uchi31.Tests
         [InlineData("UKAIKA", "UKAIKA_D_1_C7=2000;UKAIKA_T_1_1_6=令和", "UKAIKA_T_3_1_1=2000;UKAIKA_T_1_1_1=5")]
         public void TypedValueReachesDataAndTotal(string id, string typed, string expected)
         {
-            FormMain main = TestData.NewMain();
-            main.Show();
-            FormMDIBase form = main.OpenChild(id, id);
-            foreach (string pair in typed.Split(';'))
+            FormMDIBase form = Open(id);
+            try
             {
-                string[] kv = pair.Split('=');
-                Type(form, kv[0], kv[1]);
+                foreach (string pair in typed.Split(';'))
+                {
+                    string[] kv = pair.Split('=');
+                    Type(form, kv[0], 0, kv[1]);
+                }
+                DataRow row = form.D.T.Tables[id + "1"].Select("", "VIEWIDX")[0];
+                foreach (string pair in expected.Split(';'))
+                {
+                    string[] kv = pair.Split('=');
+                    string actual = kv[0].Contains("_") ? form.D[kv[0]].S : row[kv[0]].ToString();
+                    Assert.True(kv[1] == actual || decimal.TryParse(actual, out decimal a) && a == decimal.Parse(kv[1]), pair + " but " + actual);
+                }
             }
-            DataRow row = main.D.T.Tables[id + "1"].Select("", "VIEWIDX")[0];
-            foreach (string pair in expected.Split(';'))
+            finally
             {
-                string[] kv = pair.Split('=');
-                string actual = kv[0].Contains("_") ? main.D[kv[0]].S : row[kv[0]].ToString();
-                Assert.True(kv[1] == actual || decimal.TryParse(actual, out decimal a) && a == decimal.Parse(kv[1]), pair + " but " + actual);
+                form.MdiParent.Close();
             }
-            main.Close();
         }
 
         /// <summary>
-        /// The jumps of each screen's FormMDIBase_MovingCell: from (field, row) with a key to (field, row).
+        /// The jumps of each screen's FormMDIBase_MovingCell, pressed in the editor: from (field, row) to (field, row);
+        /// row -1 is the last row, -2 a footer field.
         /// </summary>
         [Theory]
         [InlineData("UKARII", "UKARII_D_1_C12", -1, Keys.Tab, "UKARII_T_1_2_1", -2)]
         [InlineData("UKARII", "UKARII_T_1_2_1", -2, Keys.Tab | Keys.Shift, "UKARII_D_1_C12", -1)]
         [InlineData("UKARII", "UKARII_D_1_C10", 0, Keys.Down, "UKARII_D_1_C9", 1)]
         [InlineData("UHOUSY", "UHOUSY_D_1_C16", -1, Keys.Return, "UHOUSY_T_2_1_1", -2)]
-        [InlineData("UHOUSY", "UHOUSY_T_2_1_1", -2, Keys.Tab | Keys.Shift, "UHOUSY_D_1_C16", -1)]
+        [InlineData("UHOUSY", "UHOUSY_T_2_1_1", -2, Keys.Return | Keys.Shift, "UHOUSY_D_1_C16", -1)]
         [InlineData("UHOUSY", "UHOUSY_D_1_C7", 3, Keys.Up, "UHOUSY_D_1_C8", 2)]
         [InlineData("UKOTEI", "UKOTEI_D_1_C11", 2, Keys.Up, "UKOTEI_D_1_C16", 1)]
         [InlineData("UKOTEI", "UKOTEI_D_1_C18", 2, Keys.Down, "UKOTEI_D_1_C13", 3)]
@@ -77,49 +84,52 @@ namespace Uchi31.Tests
         [InlineData("UURIAG", "UURIAG_D_1_C12", 0, Keys.Down, "UURIAG_D_1_C10", 1)]
         public void MovingCellJumps(string id, string from, int fromRow, Keys key, string to, int toRow)
         {
+            FormMDIBase form = Open(id);
+            try
+            {
+                int last = form.D.T.Tables[id + "1"].Rows.Count - 1;
+                form.MoveFieldNo(from, fromRow == -1 ? last : Math.Max(fromRow, 0));
+                Press(Editor(form), key);
+                Control editor = Editor(form);
+                Assert.Equal(to, editor is laTextBox ? ((laTextBox)editor).Cell.FieldName : ((laComboBox)editor).Cell.FieldName);
+                if (toRow != -2)
+                {
+                    Assert.Equal(toRow == -1 ? last : toRow, form.GetActiveRowIndex());
+                }
+            }
+            finally
+            {
+                form.MdiParent.Close();
+            }
+        }
+
+        private static readonly MethodInfo ProcessCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        private static FormMDIBase Open(string id_)
+        {
             FormMain main = TestData.NewMain();
             main.Show();
-            FormMDIBase form = main.OpenChild(id, id);
-            int last = main.D.T.Tables[id + "1"].Rows.Count - 1;
-            form.MoveFieldNo(from, fromRow == -1 ? last : System.Math.Max(fromRow, 0));
-            MoveEventArgs e = new MoveEventArgs(from, new KeyEventArgs(key));
-            form.FormMDIBase_MovingCell(e);
-            Control editor = Editor(form, to);
-            Assert.NotNull(editor);
-            if (toRow != -2)
-            {
-                Assert.Equal(toRow == -1 ? last : toRow, form.GetActiveRowIndex());
-            }
-            main.Close();
+            return main.OpenChild(id_, id_);
         }
 
-        /// <summary>The editor showing field_ (the one the list placed last on it).</summary>
-        private static Control Editor(Control parent_, string field_)
+        private static Control Editor(Form form_)
         {
-            foreach (Control c in parent_.Controls)
-            {
-                Cell cell = c is laTextBox ? ((laTextBox)c).Cell : c is laComboBox ? ((laComboBox)c).Cell : null;
-                if (cell != null && cell.FieldName == field_ && c.Visible)
-                {
-                    return c;
-                }
-                Control inner = Editor(c, field_);
-                if (inner != null)
-                {
-                    return inner;
-                }
-            }
-            return null;
+            return form_.Controls.Cast<Control>().Single(c => (c is laTextBox || c is laComboBox) && c.Visible);
         }
 
-        /// <summary>Types text_ into field_ (row 0) through its editor and leaves the cell, as the user does.</summary>
-        private static void Type(FormMDIBase form_, string field_, string text_)
+        private static void Press(Control editor_, Keys keys_)
         {
-            form_.MoveFieldNo(field_, 0);
-            Control editor = Editor(form_, field_);
-            Assert.NotNull(editor);
+            Message msg = Message.Create(editor_.Handle, 0x100, (IntPtr)(int)(keys_ & Keys.KeyCode), IntPtr.Zero);
+            Assert.True((bool)ProcessCmdKey.Invoke(editor_, new object[] { msg, keys_ }));
+        }
+
+        /// <summary>Puts the cursor on the cell, types the text into the editor and leaves with Tab, as the user does.</summary>
+        private static void Type(FormMDIBase form_, string fieldNo_, int row_, string text_)
+        {
+            form_.MoveFieldNo(fieldNo_, row_);
+            Control editor = Editor(form_);
             editor.Text = text_;
-            form_.MoveFieldNo(form_.DefaultFieldNo, 1);
+            Press(editor, Keys.Tab);
         }
     }
 }
