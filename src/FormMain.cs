@@ -19,6 +19,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileExit;
 
+        private ToolStripMenuItem menuHelp;
+
+        private ToolStripMenuItem menuHelpVersion;
+
         private TreeView treeView1;
 
         private Splitter splitter1;
@@ -104,12 +108,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
             this.menuFileExit = new ToolStripMenuItem();
+            this.menuHelp = new ToolStripMenuItem();
+            this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // menuStrip1
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
             this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
@@ -119,6 +125,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // menuHelp
+            this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
+            this.menuHelp.Name = "menuHelp";
+            this.menuHelp.Text = "ヘルプ(&H)";
+            // menuHelpVersion
+            this.menuHelpVersion.Name = "menuHelpVersion";
+            this.menuHelpVersion.Text = "バージョン情報(&A)";
+            this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";
