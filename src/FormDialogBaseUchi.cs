@@ -40,6 +40,22 @@ namespace Hand.Fendevio.Uchi31
         public MessageManager MessageMan { get; set; }
 
         /// <summary>
+        /// コントロールにツールチップを付ける。
+        /// </summary>
+        public void SetTooltip(Control control_, string text_, string title_)
+        {
+            this.ultraToolTipManagerBase.SetUltraToolTip(control_, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(text_, Infragistics.Win.ToolTipImage.Default, title_, Infragistics.Win.DefaultableBoolean.Default));
+        }
+
+        /// <summary>
+        /// ツールチップを出すかどうか。
+        /// </summary>
+        public void SetTooltipEnable(bool enable_)
+        {
+            this.ultraToolTipManagerBase.Enabled = enable_;
+        }
+
+        /// <summary>
         /// F1 でヘルプ。
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)

@@ -9,6 +9,36 @@ namespace Hand.Fendevio.Uchi31
     public partial class FormMain
     {
         /// <summary>
+        /// その他(1)～(5) の印刷タイトルとメニュー名を編集し、ツリーと開いている画面の名前を直す。
+        /// </summary>
+        private void menuToolNameEdit_Click(object sender, EventArgs e)
+        {
+            using (FormNameEdit form = new FormNameEdit(this.D))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.RefreshSheetNames();
+                }
+            }
+        }
+
+        /// <summary>
+        /// MainMenu の名前でツリーを作り直し、開いている画面の見出しをツリーの名前にする。
+        /// </summary>
+        internal void RefreshSheetNames()
+        {
+            this.BuildTree();
+            foreach (Form child in this.MdiChildren)
+            {
+                TreeNode[] nodes = this.treeView1.Nodes.Find(child.Name, true);
+                if (nodes.Length > 0)
+                {
+                    child.Text = nodes[0].Text;
+                }
+            }
+        }
+
+        /// <summary>
         /// バージョン情報を表示する。
         /// </summary>
         private void menuHelpVersion_Click(object sender, EventArgs e)

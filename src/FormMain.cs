@@ -19,6 +19,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileExit;
 
+        private ToolStripMenuItem menuTool;
+
+        private ToolStripMenuItem menuToolNameEdit;
+
         private ToolStripMenuItem menuHelp;
 
         private ToolStripMenuItem menuHelpVersion;
@@ -108,6 +112,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
             this.menuFileExit = new ToolStripMenuItem();
+            this.menuTool = new ToolStripMenuItem();
+            this.menuToolNameEdit = new ToolStripMenuItem();
             this.menuHelp = new ToolStripMenuItem();
             this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
@@ -115,7 +121,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // menuStrip1
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuHelp });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
             this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
@@ -125,13 +131,21 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // menuTool
+            this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit });
+            this.menuTool.Name = "menuTool";
+            this.menuTool.Text = "ツール(&T)";
+            // menuToolNameEdit
+            this.menuToolNameEdit.Name = "menuToolNameEdit";
+            this.menuToolNameEdit.Text = "帳票名の編集(&N)...";
+            this.menuToolNameEdit.Click += new EventHandler(this.menuToolNameEdit_Click);
             // menuHelp
             this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
             this.menuHelp.Name = "menuHelp";
             this.menuHelp.Text = "ヘルプ(&H)";
             // menuHelpVersion
             this.menuHelpVersion.Name = "menuHelpVersion";
-            this.menuHelpVersion.Text = "バージョン情報(&A)";
+            this.menuHelpVersion.Text = "バージョン情報(&A)...";
             this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
