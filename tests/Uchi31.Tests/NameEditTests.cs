@@ -1,3 +1,4 @@
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
@@ -37,6 +38,13 @@ namespace Uchi31.Tests
             TreeView tree = (TreeView)main.Controls.Find("treeView1", true)[0];
             Assert.Equal("未払配当金", tree.Nodes.Find("UHOKA2_UCHI", true)[0].Text);
             Assert.Equal("その他(1)", tree.Nodes.Find("UHOKA1_UCHI", true)[0].Text);
+
+            string file = Path.Combine(Path.GetTempPath(), "NameEditTests.uchi31");
+            main.D.Save(file);
+            DataManager reopened = DataManager.Load(file);
+            File.Delete(file);
+            Assert.Equal("未払配当金", FormNameEdit.GetUHOKAMenuName("UHOKA2", reopened));
+            Assert.Equal("未払配当金の内訳書", reopened["UHOKA2_T_0_PrintName"].S);
         }
 
         [Fact]
