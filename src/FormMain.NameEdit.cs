@@ -23,17 +23,17 @@ namespace Hand.Fendevio.Uchi31
         }
 
         /// <summary>
-        /// MainMenu の名前でツリーを作り直し、開いている画面の見出しをツリーの名前にする。
+        /// MainMenu の名前でツリーを作り直し、開いているその他(1)～(5) の画面の見出しを新しい名前にする。
         /// </summary>
         internal void RefreshSheetNames()
         {
             this.BuildTree();
             foreach (Form child in this.MdiChildren)
             {
-                TreeNode[] nodes = this.treeView1.Nodes.Find(child.Name, true);
-                if (nodes.Length > 0)
+                string id = child.GetType().Name.Replace("Table_", "");
+                if (id.StartsWith("UHOKA"))
                 {
-                    child.Text = nodes[0].Text;
+                    child.Text = FormNameEdit.GetUHOKAMenuName(id, this.D);
                 }
             }
         }
