@@ -19,6 +19,8 @@ namespace Hand.Fendevio.Uchi31
         [STAThread]
         private static void Main()
         {
+            // プログラムのフォルダで動かす (インストールしたショートカットの作業フォルダと同じ。DenshiMaster2.dll はここから読む)
+            Environment.CurrentDirectory = Application.StartupPath;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FormMain(new DataManager(SchemaFile)));
