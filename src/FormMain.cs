@@ -19,6 +19,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileExit;
 
+        private ToolStripMenuItem menuPrint;
+
+        private ToolStripMenuItem menuPrintPreview;
+
         private ToolStripMenuItem menuTool;
 
         private ToolStripMenuItem menuToolNameEdit;
@@ -153,6 +157,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
             this.menuFileExit = new ToolStripMenuItem();
+            this.menuPrint = new ToolStripMenuItem();
+            this.menuPrintPreview = new ToolStripMenuItem();
             this.menuTool = new ToolStripMenuItem();
             this.menuToolNameEdit = new ToolStripMenuItem();
             this.menuHelp = new ToolStripMenuItem();
@@ -162,7 +168,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // menuStrip1
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuTool, this.menuHelp });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuPrint, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
             this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
@@ -172,6 +178,16 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // menuPrint
+            this.menuPrint.DropDownItems.AddRange(new ToolStripItem[] { this.menuPrintPreview });
+            this.menuPrint.Name = "menuPrint";
+            this.menuPrint.Text = "印刷(&P)";
+            this.menuPrint.DropDownOpening += new EventHandler(this.menuPrint_DropDownOpening);
+            // menuPrintPreview
+            this.menuPrintPreview.Name = "menuPrintPreview";
+            this.menuPrintPreview.ShortcutKeys = Keys.Control | Keys.P;
+            this.menuPrintPreview.Text = "印刷プレビュー(&V)...";
+            this.menuPrintPreview.Click += new EventHandler(this.menuPrintPreview_Click);
             // menuTool
             this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit });
             this.menuTool.Name = "menuTool";

@@ -5,12 +5,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Data;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Keihan;
 using System.Drawing.Drawing2D;
 
 namespace Hand.Fendevio.Uchi31

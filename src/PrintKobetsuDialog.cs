@@ -5,12 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.DbLink;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.MyNumberAPI;
-using Hand.Fendevio.Shared31;
-using Hand.Fendevio.Shared31.DataModules;
 
 namespace Hand.Fendevio.Uchi31
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.Prt2;
-using Hand.Fendevio.Lambda.Print.Prt3;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Uchi31.Print.Prt3;
 namespace Hand.Fendevio.Uchi31

@@ -48,6 +48,7 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
+        /// <summary>印刷範囲。位置は印字位置の調整 (mm)。</summary>
         public RectangleF PrintableRect { get; set; }
 
         /// <summary>総頁数 (控え 1 部分)。</summary>
@@ -113,6 +114,7 @@ namespace Hand.Fendevio.Lambda.Print
                 g.PageUnit = GraphicsUnit.Display;
                 g.ResetTransform();
                 g.ScaleTransform(100f / 25.4f, 100f / 25.4f);
+                g.TranslateTransform(this.PrintableRect.X, this.PrintableRect.Y);
                 page.Draw.DrawPage(g, page.PageNo, page.Copy, this.PrintMode);
             }
             catch
