@@ -1,7 +1,10 @@
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Uchi31;
 using Xunit;
 
@@ -48,7 +51,25 @@ namespace Uchi31.Tests
         }
 
         [Fact]
-        public void ReadOnlyDataAndCancelWriteNothing()
+        public void RenamedSheetPrintsWithItsTitleAndMenuName()
+        {
+            DataManager d = TestData.NewData();
+            EditAndOK(d, "txtPrintTitle3", "仮払税金の内訳書", "txtMenuTitle3", "仮払税金");
+
+            PrintClass print = PrintUchiwake.Load("UHOKA3", d);
+            Assert.Equal("仮払税金", print.DocumentName);
+            HandDocument doc = new HandDocument();
+            doc.DrawClassList.AddRange(print.DrawClasses);
+            using (Bitmap bmp = new Bitmap(100, 100))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                OutRecClass title = doc.RenderPage(g, 0).Single(r => r.FieldName.ToString() == "UHOKA3_S_PrintName");
+                Assert.Equal("仮払税金の内訳書", title.Text[0]);
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyDataIsNotRenamed()
         {
             DataManager d = TestData.NewData();
             d.IsReadOnly = true;
