@@ -112,9 +112,9 @@ namespace Hand.Fendevio.Lambda
                 }
                 controls_[i + 1].Location = new Point(200, y);
                 page.Controls.Add(controls_[i + 1]);
-                if (controls_[i + 1] is TextBox && controls_[i + 1] != this.textHelpViewer)
+                if (controls_[i + 1] == this.textWorkDirectory || controls_[i + 1] == this.textOldWorkDirectory)
                 {
-                    Button browse = new Button { Text = "参照...", Location = new Point(710, y - 1), Size = new Size(80, 26), Tag = controls_[i + 1] };
+                    Button browse = new Button { Text = "参照...", Location = new Point(690, y - 1), Size = new Size(80, 26), Tag = controls_[i + 1] };
                     browse.Click += new EventHandler(this.buttonBrowse_Click);
                     page.Controls.Add(browse);
                 }
@@ -131,10 +131,10 @@ namespace Hand.Fendevio.Lambda
             this.panelButton = new Panel();
             this.buttonOK = new Button();
             this.buttonCancel = new Button();
-            this.textWorkDirectory = new TextBox { Width = 500 };
-            this.textOldWorkDirectory = new TextBox { Width = 500 };
-            this.textHelpFile = new TextBox { Width = 500 };
-            this.textHelpViewer = new TextBox { Width = 500 };
+            this.textWorkDirectory = new TextBox { Width = 480 };
+            this.textOldWorkDirectory = new TextBox { Width = 480 };
+            this.textHelpFile = new TextBox { Width = 480 };
+            this.textHelpViewer = new TextBox { Width = 480 };
             this.checkTooltip = new CheckBox { Text = "ツールチップを表示する", Width = 300 };
             this.comboTextEncoding = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160 };
             this.comboTextEncoding.Items.AddRange(new object[] { "Shift_JIS", "UTF-8" });
@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Lambda
             this.ultraTree1.Nodes.Add(this.AddPage("データフォルダ", new Label { Text = "作業フォルダ" }, this.textWorkDirectory));
             this.ultraTree1.Nodes.Add(this.AddPage("表示", null, this.checkTooltip));
             this.ultraTree1.Nodes.Add(this.AddPage("テキスト入出力", new Label { Text = "文字コード" }, this.comboTextEncoding));
-            this.ultraTree1.Nodes.Add(this.AddPage("ヘルプ", new Label { Text = "マニュアル (PDF)" }, this.textHelpFile, new Label { Text = "表示コマンド ({0} ファイル {1} ページ)" }, this.textHelpViewer));
+            this.ultraTree1.Nodes.Add(this.AddPage("ヘルプ", new Label { Text = "マニュアル (PDF)" }, this.textHelpFile, new Label { Text = "表示コマンド" }, this.textHelpViewer));
             this.nodeOld = this.AddPage("旧バージョン", new Label { Text = "旧バージョンの作業フォルダ" }, this.textOldWorkDirectory);
             this.ultraTree1.Nodes.Add(this.nodeOld);
             this.ultraTree1.AfterSelect += new TreeViewEventHandler(this.ultraTree1_AfterSelect);
@@ -157,17 +157,16 @@ namespace Hand.Fendevio.Lambda
             this.panelButton.Controls.Add(this.buttonCancel);
             this.panelButton.Dock = DockStyle.Bottom;
             this.panelButton.Height = 44;
-            this.buttonOK.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonOK.Location = new Point(700, 8);
             this.buttonOK.Size = new Size(120, 28);
             this.buttonOK.Text = "OK";
             this.buttonOK.Click += new EventHandler(this.buttonOK_Click);
-            this.buttonCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonCancel.DialogResult = DialogResult.Cancel;
             this.buttonCancel.Location = new Point(830, 8);
             this.buttonCancel.Size = new Size(120, 28);
             this.buttonCancel.Text = "キャンセル";
             // FormOptionSettingBase
+            this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
             this.ClientSize = new Size(984, 663);
             this.Controls.Add(this.panelPages);
