@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Hand.Fendevio.Uchi31
 {
     /// <summary>
-    /// メイン画面: 帳票名の編集とバージョン情報。
+    /// メイン画面: 帳票名の編集、環境設定とバージョン情報。
     /// </summary>
     public partial class FormMain
     {
@@ -35,6 +35,17 @@ namespace Hand.Fendevio.Uchi31
                 {
                     child.Text = FormNameEdit.GetUHOKAMenuName(id, this.D);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 環境設定を表示する。
+        /// </summary>
+        private void menuToolOption_Click(object sender, EventArgs e)
+        {
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.ShowDialog(this);
             }
         }
 

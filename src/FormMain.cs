@@ -37,6 +37,8 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuToolNameEdit;
 
+        private ToolStripMenuItem menuToolOption;
+
         private ToolStripMenuItem menuHelp;
 
         private ToolStripMenuItem menuHelpVersion;
@@ -177,6 +179,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuPrintPreview = new ToolStripMenuItem();
             this.menuTool = new ToolStripMenuItem();
             this.menuToolNameEdit = new ToolStripMenuItem();
+            this.menuToolOption = new ToolStripMenuItem();
             this.menuHelp = new ToolStripMenuItem();
             this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
@@ -226,13 +229,17 @@ namespace Hand.Fendevio.Uchi31
             this.menuPrintPreview.Text = "印刷プレビュー(&V)...";
             this.menuPrintPreview.Click += new EventHandler(this.menuPrintPreview_Click);
             // menuTool
-            this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit });
+            this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit, this.menuToolOption });
             this.menuTool.Name = "menuTool";
             this.menuTool.Text = "ツール(&T)";
             // menuToolNameEdit
             this.menuToolNameEdit.Name = "menuToolNameEdit";
             this.menuToolNameEdit.Text = "帳票名の編集(&N)...";
             this.menuToolNameEdit.Click += new EventHandler(this.menuToolNameEdit_Click);
+            // menuToolOption
+            this.menuToolOption.Name = "menuToolOption";
+            this.menuToolOption.Text = "環境設定(&O)...";
+            this.menuToolOption.Click += new EventHandler(this.menuToolOption_Click);
             // menuHelp
             this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
             this.menuHelp.Name = "menuHelp";
