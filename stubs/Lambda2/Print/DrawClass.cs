@@ -295,8 +295,8 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// 文字を mm の枠に描く。libgdiplus は mm の頁単位で文字の位置を誤るので、フォントは World 単位 (=mm) で作り、
-        /// 横の伸縮は図形の変換で行う。
+        /// 文字を mm の枠に描く。libgdiplus は mm の頁単位や印刷の面で文字の位置を誤るので、文字は図形 (GraphicsPath) にして
+        /// 塗る。横の伸縮は図形の変換で行う。
         /// </summary>
         private static void DrawString(Graphics g_, string text_, Font font_, StringAlignment alignment_, StringAlignment lineAlignment_, RectangleF range_, float stretch_)
         {
@@ -305,20 +305,15 @@ namespace Hand.Fendevio.Lambda.Print
                 return;
             }
             float size = font_.Unit == GraphicsUnit.World || font_.Unit == GraphicsUnit.Millimeter ? font_.Size : font_.SizeInPoints * 25.4f / 72f;
-            using (Font font = new Font(font_.FontFamily, size, font_.Style, GraphicsUnit.World))
             using (StringFormat format = new StringFormat { Alignment = alignment_, LineAlignment = lineAlignment_ })
             {
-                if (stretch_ <= 0f || Math.Abs(stretch_ - 1f) < 0.001f)
-                {
-                    g_.DrawString(text_, font, Brushes.Black, range_, format);
-                    return;
-                }
+                float stretch = stretch_ <= 0f ? 1f : stretch_;
                 using (GraphicsPath path = new GraphicsPath())
                 using (Matrix matrix = new Matrix())
                 {
-                    path.AddString(text_, font.FontFamily, (int)font.Style, size, new RectangleF(0f, range_.Y, range_.Width / stretch_, range_.Height), format);
+                    path.AddString(text_, font_.FontFamily, (int)font_.Style, size, new RectangleF(0f, range_.Y, range_.Width / stretch, range_.Height), format);
                     matrix.Translate(range_.X, 0f);
-                    matrix.Scale(stretch_, 1f);
+                    matrix.Scale(stretch, 1f);
                     path.Transform(matrix);
                     g_.FillPath(Brushes.Black, path);
                 }

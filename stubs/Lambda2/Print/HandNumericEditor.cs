@@ -30,6 +30,13 @@ namespace Hand.Fendevio.Lambda.Print
             set { this.Minimum = value; }
         }
 
+        /// <summary>右から左の指定は使わない (Mono の NumericUpDown は右から左・右寄せで数字を描かない)。</summary>
+        public override RightToLeft RightToLeft
+        {
+            get { return RightToLeft.No; }
+            set { }
+        }
+
         public new object Value
         {
             get { return (int)base.Value; }

@@ -301,12 +301,10 @@ namespace Hand.Fendevio.Lambda.Print
             this.buttonPrintOut.Text = "印刷(&P)";
             this.buttonPrintOut.Size = new Size(100, 30);
             this.buttonPrintOut.Location = new Point(531, 10);
-            this.buttonPrintOut.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonPrintOut.Click += new EventHandler(this.buttonPrintOut_Click);
             this.buttonClose.Text = "閉じる";
             this.buttonClose.Size = new Size(100, 30);
             this.buttonClose.Location = new Point(646, 10);
-            this.buttonClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.buttonClose.DialogResult = DialogResult.Cancel;
             this.buttonAdjust.Click += new EventHandler(this.buttonAdjust_Click);
             this.panel2.Controls.Add(this.buttonPrintOut);
