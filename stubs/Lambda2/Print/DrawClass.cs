@@ -130,7 +130,7 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// pageNo_ 頁を描き、描いた出力レコードを返す。copy_ が控用 (4) なら控えの印を付ける。
+        /// pageNo_ 頁を描き、文字を描いた出力レコードを返す。copy_ が控用 (4) なら控えの印を付ける。
         /// OCR では罫線と固定文字を描かない。
         /// </summary>
         internal List<OutRecClass> DrawPage(Graphics g_, int pageNo_, int copy_, PrintMode mode_)
@@ -208,9 +208,10 @@ namespace Hand.Fendevio.Lambda.Print
                     }
                     break;
             }
-            if (rec.IsPrint)
+            string text = string.Concat(rec.Text);
+            if (rec.IsPrint && text != string.Empty)
             {
-                DrawString(g_, string.Concat(rec.Text), rec.Font, rec.Position.Alignment, rec.Position.LineAlignment, rec.Range, rec.Stretch);
+                DrawString(g_, text, rec.Font, rec.Position.Alignment, rec.Position.LineAlignment, rec.Range, rec.Stretch);
                 drawn_.Add(rec);
             }
         }

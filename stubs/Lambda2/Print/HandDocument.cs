@@ -31,21 +31,36 @@ namespace Hand.Fendevio.Lambda.Print
         public HandDocument()
         {
             this.DrawClassList = new List<DrawClass>();
+            this.PrinterSettings = new HandPrinterSettings();
         }
 
         public PrintMode PrintMode { get; set; }
 
         public List<DrawClass> DrawClassList { get; private set; }
 
-        /// <summary>プリンタの設定。DefaultPageSettings の設定も同じものにする。</summary>
+        /// <summary>プリンタの設定。DefaultPageSettings の設定も同じものにする (HandPrinterSettings でなければ写す)。</summary>
         public new PrinterSettings PrinterSettings
         {
             get { return base.PrinterSettings; }
             set
             {
-                base.PrinterSettings = value;
-                this.DefaultPageSettings.PrinterSettings = value;
+                HandPrinterSettings settings = value as HandPrinterSettings;
+                if (settings == null)
+                {
+                    settings = new HandPrinterSettings { Copies = value.Copies, FromPage = value.FromPage, ToPage = value.ToPage, PrintRange = value.PrintRange };
+                    if (value.IsValid)
+                    {
+                        settings.PrinterName = value.PrinterName;
+                    }
+                }
+                base.PrinterSettings = settings;
+                base.DefaultPageSettings = new HandPageSettings(settings);
             }
+        }
+
+        public new HandPageSettings DefaultPageSettings
+        {
+            get { return (HandPageSettings)base.DefaultPageSettings; }
         }
 
         /// <summary>印刷範囲。位置は印字位置の調整 (mm)。</summary>
@@ -150,7 +165,7 @@ namespace Hand.Fendevio.Lambda.Print
             int to = int.MaxValue;
             if (print_)
             {
-                switch (this.PrinterSettings.PrintRange)
+                switch (this.DefaultPageSettings.PrinterSettings.PrintRange)
                 {
                     case PrintRange.CurrentPage:
                         from = to = this.PrinterSettings.FromPage;

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Lambda.Print
     {
         public HandPrinter()
         {
-            this.PrinterSettings = new PrinterSettings();
+            this.PrinterSettings = new HandPrinterSettings();
         }
 
         /// <summary>プリンタ名。インストールされていない名前は設定しない。</summary>
