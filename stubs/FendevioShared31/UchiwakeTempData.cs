@@ -11,8 +11,9 @@ namespace Hand.Fendevio.FendevioShared31
 {
     /// <summary>
     /// 内訳書の印刷行。&lt;ID&gt;1 表の入力行 (VIEWIDX 順、空行を除く) に、データの印刷設定 (&lt;ID&gt;_T_0_…) を当てる:
-    /// 金額ゼロの行 (IsZero)、「その他」一括 (IsALLPrint)、上位 100 口 (IsPrintLimit)、小計 (IsSubTotalPrint と 1～3 次の
-    /// IsSubTotal / FieldName / SubTotalName)、総計 (TotalPrint)、頁替え (IsPageChange)、同内容 (PRINT_T_0_SameData)。
+    /// 金額ゼロの行 (IsZero)、「その他」一括 (IsALLPrint)、上位 100 口 (IsPrintLimit)、小計 (1～3 次の IsSubTotal / FieldName /
+    /// SubTotalName。並べ替えで「小計を印刷する」を外すと IsSubTotal が外れる)、総計 (TotalPrint)、頁替え (IsPageChange)、
+    /// 同内容 (PRINT_T_0_SameData)。
     /// 列 C1 は行の種類: 0 明細, -1～-3 小計, -20 総計, -99 その他。小計・総計・その他の行は金額 (decimal) の列に合計、
     /// 見出しの列に名前を持ち、ほかの列は空 (DBNull)。
     /// </summary>
@@ -138,7 +139,7 @@ namespace Hand.Fendevio.FendevioShared31
         {
             // 小計の段: 外側から (列, 名前)
             List<string[]> levels = new List<string[]>();
-            for (int k = 1; k <= 3 && this.Flag("IsSubTotalPrint") != 0; k++)
+            for (int k = 1; k <= 3; k++)
             {
                 string field = this.dm[this.id + "_T_0_FieldName" + k].S;
                 if (this.Flag("IsSubTotal" + k) != 0 && field != string.Empty)

@@ -33,7 +33,6 @@ namespace Uchi31.Tests
 
         private static void SubTotalByBank(DataManager d_)
         {
-            d_["UYOKIN_T_0_IsSubTotalPrint"].SS = "1";
             d_["UYOKIN_T_0_IsSubTotal1"].SS = "1";
             d_["UYOKIN_T_0_FieldName1"].SS = "UYOKIN_D_1_C4";
             d_["UYOKIN_T_0_SubTotalName1"].SS = "(金融機関名)計";

@@ -320,7 +320,7 @@ namespace Hand.Fendevio.Lambda.Print
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.KeyPreview = true;
             this.Text = "印刷";
             this.tabPrint.EndInit();
