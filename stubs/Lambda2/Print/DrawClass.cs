@@ -312,9 +312,10 @@ namespace Hand.Fendevio.Lambda.Print
                 using (GraphicsPath path = new GraphicsPath())
                 using (Matrix matrix = new Matrix())
                 {
-                    path.AddString(text_, font_.FontFamily, (int)font_.Style, size, new RectangleF(0f, range_.Y, range_.Width / stretch, range_.Height), format);
-                    matrix.Translate(range_.X, 0f);
-                    matrix.Scale(stretch, 1f);
+                    // 小さな文字は字形が崩れるので 10 倍の大きさで図形にしてから縮める
+                    path.AddString(text_, font_.FontFamily, (int)font_.Style, size * 10f, new RectangleF(0f, 0f, range_.Width * 10f / stretch, range_.Height * 10f), format);
+                    matrix.Translate(range_.X, range_.Y);
+                    matrix.Scale(stretch / 10f, 0.1f);
                     path.Transform(matrix);
                     g_.FillPath(Brushes.Black, path);
                 }
