@@ -130,7 +130,7 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// pageNo_ 頁を描き、描いた出力レコードを返す。copy_ が控用 (4) なら控えの印を付ける。
+        /// pageNo_ 頁を描き、文字を描いた出力レコードを返す。copy_ が控用 (4) なら控えの印を付ける。
         /// OCR では罫線と固定文字を描かない。
         /// </summary>
         internal List<OutRecClass> DrawPage(Graphics g_, int pageNo_, int copy_, PrintMode mode_)
@@ -208,9 +208,10 @@ namespace Hand.Fendevio.Lambda.Print
                     }
                     break;
             }
-            if (rec.IsPrint)
+            string text = string.Concat(rec.Text);
+            if (rec.IsPrint && text != string.Empty)
             {
-                DrawString(g_, string.Concat(rec.Text), rec.Font, rec.Position.Alignment, rec.Position.LineAlignment, rec.Range, rec.Stretch);
+                DrawString(g_, text, rec.Font, rec.Position.Alignment, rec.Position.LineAlignment, rec.Range, rec.Stretch);
                 drawn_.Add(rec);
             }
         }
@@ -295,8 +296,8 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// 文字を mm の枠に描く。libgdiplus は mm の頁単位で文字の位置を誤るので、フォントは World 単位 (=mm) で作り、
-        /// 横の伸縮は図形の変換で行う。
+        /// 文字を mm の枠に描く。libgdiplus は mm の頁単位や印刷の面で文字の位置を誤るので、文字は図形 (GraphicsPath) にして
+        /// 塗る。横の伸縮は図形の変換で行う。
         /// </summary>
         private static void DrawString(Graphics g_, string text_, Font font_, StringAlignment alignment_, StringAlignment lineAlignment_, RectangleF range_, float stretch_)
         {
@@ -305,20 +306,16 @@ namespace Hand.Fendevio.Lambda.Print
                 return;
             }
             float size = font_.Unit == GraphicsUnit.World || font_.Unit == GraphicsUnit.Millimeter ? font_.Size : font_.SizeInPoints * 25.4f / 72f;
-            using (Font font = new Font(font_.FontFamily, size, font_.Style, GraphicsUnit.World))
             using (StringFormat format = new StringFormat { Alignment = alignment_, LineAlignment = lineAlignment_ })
             {
-                if (stretch_ <= 0f || Math.Abs(stretch_ - 1f) < 0.001f)
-                {
-                    g_.DrawString(text_, font, Brushes.Black, range_, format);
-                    return;
-                }
+                float stretch = stretch_ <= 0f ? 1f : stretch_;
                 using (GraphicsPath path = new GraphicsPath())
                 using (Matrix matrix = new Matrix())
                 {
-                    path.AddString(text_, font.FontFamily, (int)font.Style, size, new RectangleF(0f, range_.Y, range_.Width / stretch_, range_.Height), format);
-                    matrix.Translate(range_.X, 0f);
-                    matrix.Scale(stretch_, 1f);
+                    // 小さな文字は字形が崩れるので 10 倍の大きさで図形にしてから縮める
+                    path.AddString(text_, font_.FontFamily, (int)font_.Style, size * 10f, new RectangleF(0f, 0f, range_.Width * 10f / stretch, range_.Height * 10f), format);
+                    matrix.Translate(range_.X, range_.Y);
+                    matrix.Scale(stretch / 10f, 0.1f);
                     path.Transform(matrix);
                     g_.FillPath(Brushes.Black, path);
                 }
