@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Uchi31
             }
             this.D = D_;
             this.Calc = new CalculateMain(D_);
-            this.BuildTree();
+            this.ChangeGaikyoshoRdo();
         }
 
         /// <summary>
