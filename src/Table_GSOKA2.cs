@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Util;
 
 namespace Hand.Fendevio.Uchi31
 {

@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Lambda
     /// 入力画面の基本クラス。デザイナの RowList とエディタを RowSetting で結び、
     /// 入力値を D に保存し (計算は DataManager の変更で走る)、キーでセルを移動する。
     /// </summary>
-    public class FormMDIBase : Form
+    public partial class FormMDIBase : Form
     {
         private readonly List<laCheckBox> checks = new List<laCheckBox>();
 

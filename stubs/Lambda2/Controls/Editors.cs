@@ -122,7 +122,7 @@ namespace Hand.Fendevio.Lambda.Controls
     /// <summary>
     /// "1" / "0" の単一項目のチェックボックス (Cell を持つと、切り替えで値を保存する)。
     /// </summary>
-    public class laCheckBox : CheckBox
+    public partial class laCheckBox : CheckBox
     {
         [DefaultValue(null)]
         public Cell Cell { get; set; }

@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Lambda.Controls
     /// <summary>
     /// 単一項目の行。入力値の確認と表示値の作成。
     /// </summary>
-    public partial class Row : Control
+    public partial class Row : RowList
     {
         private const string FullWidth = "０１２３４５６７８９．，－＋";
 

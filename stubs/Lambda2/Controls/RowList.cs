@@ -13,14 +13,14 @@ namespace Hand.Fendevio.Lambda.Controls
     /// 明細の一覧。見出し (HeaderFixedCells)、明細 (meisai: DataRows の 1 件ごとに MeisaiCells)、
     /// 合計欄 (FooterCells) を描き、セルの上にエディタを重ねて入力させる。
     /// </summary>
-    public class RowList : Control, IEditorHost
+    public partial class RowList : Control, IEditorHost
     {
         /// <summary>明細部分</summary>
         public readonly Meisai meisai;
 
         internal static readonly Color CalcColor = Color.FromArgb(230, 240, 255);
 
-        private readonly Row check = new Row();
+        private static readonly Row check = new Row();
 
         private Control editor;
 
@@ -178,8 +178,12 @@ namespace Hand.Fendevio.Lambda.Controls
             {
                 this.Mdi.ActiveList = this;
             }
-            this.ShowEditor();
+            if (!this.ShowCellControl(cell_))
+            {
+                this.ShowEditor();
+            }
             this.Invalidate(true);
+            this.CellEntered();
             return true;
         }
 
@@ -196,7 +200,7 @@ namespace Hand.Fendevio.Lambda.Controls
             try
             {
                 DataRow row = this.MeisaiCells.Contains(this.ActiveCell) ? this.meisai.DataRows[this.CurrentRowNum] : null;
-                this.Mdi.StoreValue(this.ActiveCell, row, this.check.ToStoreValue(this.ActiveCell, this.editor.Text));
+                this.Mdi.StoreValue(this.ActiveCell, row, check.ToStoreValue(this.ActiveCell, this.editor.Text));
                 this.loadedText = this.GetEditText(this.ActiveCell);
                 this.editor.Text = this.loadedText;
             }
@@ -209,7 +213,7 @@ namespace Hand.Fendevio.Lambda.Controls
         /// <summary>
         /// 既定の移動: Tab・Enter は次 (Shift で前) の入力セル、上下キーは上下のセル。
         /// </summary>
-        internal void MoveDefault(Keys keyData_)
+        internal virtual void MoveDefault(Keys keyData_)
         {
             Cell cell = this.ActiveCell;
             if (cell == null)
@@ -298,7 +302,7 @@ namespace Hand.Fendevio.Lambda.Controls
         /// <summary>
         /// 表示を作り直す (値が変わった後)。
         /// </summary>
-        internal void ReDraw()
+        internal virtual void ReDraw()
         {
             if (this.editor != null && this.ActiveCell != null && !this.committing && this.editor.Text == this.loadedText)
             {
@@ -609,6 +613,7 @@ namespace Hand.Fendevio.Lambda.Controls
             Point mine = OffsetInForm(this);
             Point parent = OffsetInForm(this.editor.Parent);
             r.Offset(mine.X - parent.X, mine.Y - parent.Y);
+            r.Width = this.EditorWidth(cell, r.Width);
             this.editor.Bounds = r;
         }
 
