@@ -66,7 +66,7 @@ namespace Hand.Fendevio.Lambda.Controls
 
         /// <summary>
         /// 既定の移動: Tab・Enter はセルの順に次 (Shift で前)、上下キーは上下で一番近いセル。
-        /// 行の端では画面の次 (前) の行・一覧 (TabIndex 順) へ。
+        /// 行の端では画面の次 (前) の行・一覧 (TabIndex 順) へ、なければ行の先頭 (末尾) へ。
         /// </summary>
         internal override void MoveDefault(Keys keyData_)
         {
@@ -130,6 +130,11 @@ namespace Hand.Fendevio.Lambda.Controls
                         return;
                     }
                 }
+            }
+            // 画面にほかの行・一覧がなければ、Tab・Enter は行の先頭 (末尾) に戻る
+            if ((code == Keys.Tab || code == Keys.Return) && input.Count > 1)
+            {
+                this.Activate(forward ? input[0] : input[input.Count - 1], 0);
             }
         }
 
