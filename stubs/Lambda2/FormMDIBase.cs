@@ -252,6 +252,8 @@ namespace Hand.Fendevio.Lambda
                 }
             }
             this.FormMDIBase_CalculatedCell(cell_.FieldName);
+            // 画面が CalculatedCell で値を変えた (SS) ものも出す
+            this.ReDraw();
             return true;
         }
 
