@@ -119,6 +119,10 @@ namespace Hand.Fendevio.Lambda
                     owner.AddEditor(editor);
                 }
             }
+            foreach (Hand.Fendevio.Lambda.Controls.RowList list in this.Lists)
+            {
+                list.BindCellControls();
+            }
         }
 
         /// <summary>

@@ -138,6 +138,13 @@ namespace Hand.Fendevio.Lambda.Controls
             }
         }
 
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            this.FooterHeight = this.Height;
+            this.FooterWidth = this.Width;
+            base.OnSizeChanged(e);
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             this.FooterHeight = this.Height;

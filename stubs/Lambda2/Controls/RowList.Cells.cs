@@ -15,7 +15,7 @@ namespace Hand.Fendevio.Lambda.Controls
         private bool cellControlsBound;
 
         /// <summary>
-        /// 画面の laCheckBox・laRadioGroup のうち、中心が合計欄 (Row ではその全体) のセルにあるものをそのセルに結ぶ。
+        /// 画面の laCheckBox・laRadioGroup のうち、中心が合計欄 (Row ではその全体) のセルにあるものをそのセルに結ぶ (RowSetting の後)。
         /// </summary>
         internal void BindCellControls()
         {

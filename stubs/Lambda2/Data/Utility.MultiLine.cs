@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Lambda
         private static Row wrapper;
 
         /// <summary>
-        /// 文字を 1 行 maxInt_ 文字 (全角 1、半角 0.5) で折り返し、maxLine_ 行までにする (行は CR LF で区切る)。
+        /// 文字を 1 行 maxInt_ 文字 (全角 1、半角 0.5) で折り返し、maxLine_ 行までにする (行の区切りは Row.MultiInputCheckStr と同じ)。
         /// </summary>
         public static string ConvertMultiLineData(string text_, int maxLine_, int maxInt_)
         {

@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.Lambda.MyNumberInput;
+using Hand.Fendevio.Uchi31;
+using Xunit;
+
+namespace Uchi31.Tests
+{
+    /// <summary>
+    /// The basic-data screen (KKIHON) opened from the main window: the corporate-number check, the switch between the
+    /// old and new overview layouts, and the closing of the overview windows that no longer apply.
+    /// </summary>
+    public class KihonTests
+    {
+        private static readonly MethodInfo ProcessCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        private static Control Editor(Form form_)
+        {
+            return form_.Controls.Cast<Control>().Single(c => (c is laTextBox || c is laComboBox) && c.Visible);
+        }
+
+        /// <summary>Puts the cursor on the field, types the text and leaves with Tab.</summary>
+        private static void Type(FormMDIBase form_, string fieldNo_, string text_)
+        {
+            form_.MoveFieldNo(fieldNo_);
+            Control editor = Editor(form_);
+            editor.Text = text_;
+            Message msg = Message.Create(editor.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);
+            Assert.True((bool)ProcessCmdKey.Invoke(editor, new object[] { msg, Keys.Tab }));
+        }
+
+        private static T Find<T>(Form form_, string name_) where T : Control
+        {
+            return (T)form_.Controls.Find(name_, true).Single();
+        }
+
+        /// <summary>Runs the body with the messages answered by answer_, returning the codes asked.</summary>
+        private static List<string> Answering(string answer_, Action body_)
+        {
+            List<string> asked = new List<string>();
+            Func<string, string> old = MessageManager.AutoAnswer;
+            MessageManager.AutoAnswer = code => { asked.Add(code); return answer_; };
+            try
+            {
+                body_();
+            }
+            finally
+            {
+                MessageManager.AutoAnswer = old;
+            }
+            return asked;
+        }
+
+        private static string[] OpenIds(FormMain main_)
+        {
+            return main_.MdiChildren.Where(f => !f.IsDisposed).Select(f => f.GetType().Name.Replace("Table_", "")).OrderBy(s => s).ToArray();
+        }
+
+        private static string[] GaikyoNodes(FormMain main_)
+        {
+            TreeView tree = main_.Controls.OfType<TreeView>().Single();
+            return tree.Nodes["GAIKY"].Nodes.Cast<TreeNode>().Select(n => (string)n.Tag).ToArray();
+        }
+
+        [Theory]
+        [InlineData("7000012050002", true, CheckDigit.CheckNumResult.OK, 7)]
+        [InlineData("1000012050002", true, CheckDigit.CheckNumResult.DigitError, 7)]
+        [InlineData("700001205000", true, CheckDigit.CheckNumResult.LengthError, 0)]
+        [InlineData("70000120500A2", true, CheckDigit.CheckNumResult.NotNumber, 0)]
+        [InlineData("123456789018", false, CheckDigit.CheckNumResult.OK, 8)]
+        [InlineData("987654321090", false, CheckDigit.CheckNumResult.DigitError, 3)]
+        public void CheckDigit_CorporateAndIndividualNumbers(string number_, bool hojin_, CheckDigit.CheckNumResult expected_, int digit_)
+        {
+            int digit = 0;
+            Assert.Equal(expected_, CheckDigit.CheckNumber(number_, hojin_, ref digit));
+            Assert.Equal(digit_, digit);
+        }
+
+        [Fact]
+        public void CorporateNumber_WrongCheckDigitWarnsAndReturnsTheCursor_RightOneIsKeptSilently()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                FormMDIBase form = main.OpenChild("KKIHON", "基本情報");
+                List<string> asked = Answering("UCHIWAKE024OK", () => Type(form, "KKIHON_T_1_1_17", "1123456789012"));
+                Assert.Equal(new[] { "UCHIWAKE024" }, asked);
+                Assert.Equal("KKIHON_T_1_1_17", ((laTextBox)Editor(form)).Cell.FieldName);
+
+                asked = Answering("UCHIWAKE024OK", () => Type(form, "KKIHON_T_1_1_17", "7000012050002"));
+                Assert.Empty(asked);
+                Assert.Equal("7000012050002", form.D["KKIHON_T_1_1_17"].S);
+                Assert.NotEqual("KKIHON_T_1_1_17", ((laTextBox)Editor(form)).Cell.FieldName);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void FiscalYearAcrossTheLayoutChange_AsksAndRewrapsTheTextToTheOtherLayoutsCells()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                DataManager D = main.D;
+                D["KKIHON_T_1_1_13"].S = "1";
+                D["KKIHON_T_1_1_19"].S = "令和";
+                D["X_JIGYONENDOTOyy"].S = "2";
+                D["X_JIGYONENDOTOmm"].S = "3";
+                D["KKIHON_T_1_1_20"].S = "1";
+                D.CreateInitDBRows("GKOGAI1", 1);
+                string name = "東京都千代田区霞が関三丁目一番一号株式会社サンプル";
+                D.T.Tables["GKOGAI1"].Rows[0]["C4"] = name;
+                string text = "当社は令和二年四月に新工場を稼働させ生産能力を大幅に拡大しましたので記載します";
+                D["GKAIGA_T_3_3_1"].S = text;
+                D["GKAIGA_T_4_3_1"].S = text;
+                FormMDIBase form = main.OpenChild("KKIHON", "基本情報");
+
+                // Declined: the layout flag and the text stay as they were.
+                Assert.Equal(new[] { "UCHIWAKE032" }, Answering("Cancel", () => Type(form, "X_JIGYONENDOTOmm", "4")));
+                Assert.Equal("1", D["KKIHON_T_1_1_20"].S);
+                Assert.Equal(name, D.T.Tables["GKOGAI1"].Rows[0]["C4"]);
+
+                // Accepted: to the new layout, the text wrapped to GKOGA3's and GKAIG4's cells.
+                Assert.Equal(new[] { "UCHIWAKE032" }, Answering("OK", () => Type(form, "X_JIGYONENDOTOmm", "5")));
+                Assert.Equal("0", D["KKIHON_T_1_1_20"].S);
+                Cell c4 = new Table_GKOGA3(D).GetCell("GKOGAI_D_1_C4");
+                Assert.Equal(new[] { 2, 15 }, new[] { c4.MaxLine, c4.MaxInt });
+                Assert.Equal(name.Substring(0, 15) + Environment.NewLine + name.Substring(15), D.T.Tables["GKOGAI1"].Rows[0]["C4"]);
+                Assert.Equal(text.Substring(0, 20) + Environment.NewLine + text.Substring(20), D["GKAIGA_T_3_3_1"].S);
+                Assert.Equal(text.Substring(0, 20), D["GKAIGA_T_4_3_1"].S);
+
+                // Back to the old layout: C4 on one line, 3_3 wrapped to GKAIG3's 30 characters.
+                Assert.Equal(new[] { "UCHIWAKE032" }, Answering("OK", () => Type(form, "X_JIGYONENDOTOmm", "3")));
+                Assert.Equal("1", D["KKIHON_T_1_1_20"].S);
+                Assert.Equal(name, D.T.Tables["GKOGAI1"].Rows[0]["C4"]);
+                Assert.Equal(text.Substring(0, 30) + Environment.NewLine + text.Substring(30), D["GKAIGA_T_3_3_1"].S);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void OverviewKindAndLayout_CloseTheWindowsThatNoLongerApply_AndTheTreeFollows()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                DataManager D = main.D;
+                D["KKIHON_T_1_1_13"].S = "1";
+                D["KKIHON_T_1_1_20"].S = "1";
+                foreach (string id in new[] { "GSOKA2", "GKOGA2", "GKOGA3", "GKAIG3", "GKAIG4" })
+                {
+                    main.OpenChild(id, id);
+                }
+                FormMDIBase form = main.OpenChild("KKIHON", "基本情報");
+                Assert.True(Find<laRadioButton>(form, "lrdoYoshikiNew").Enabled);
+
+                // 連結 該当: the old layout's windows stay, the new layout's close.
+                Find<laRadioButton>(form, "lrdoGaito").Checked = true;
+                Assert.Equal("1", D["KKIHON_T_1_1_16"].S);
+                Assert.Equal(new[] { "GKAIG3", "GKOGA2", "GSOKA2", "KKIHON" }, OpenIds(main));
+                Assert.Equal(new[] { "GSOKA2", "GKOGA2", "GCOMP2", "GKAIG3", "GRENKE" }, GaikyoNodes(main));
+
+                // 法人事業概況説明書: every company-overview window closes and the radio groups are disabled.
+                Find<laRadioButton>(form, "lrdoGaikyoHojin").Checked = true;
+                Assert.Equal("0", D["KKIHON_T_1_1_13"].S);
+                Assert.Equal(new[] { "KKIHON" }, OpenIds(main));
+                Assert.Equal(new[] { "GGAIKY" }, GaikyoNodes(main));
+                Assert.False(Find<laRadioButton>(form, "lrdoYoshikiNew").Enabled);
+                Assert.False(Find<laRadioButton>(form, "lrdoGaito").Enabled);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+    }
+}
