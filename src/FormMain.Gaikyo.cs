@@ -101,22 +101,11 @@ namespace Hand.Fendevio.Uchi31
             {
                 hits = FindByTag(this.treeView1.Nodes, child.GetType().Name.Replace("Table_", string.Empty));
             }
-            if (hits.Length > 0 && this.treeView1.SelectedNode != hits[0])
+            if (hits.Length > 0)
             {
-                this.treeActivating = true;
-                try
-                {
-                    this.treeView1.SelectedNode = hits[0];
-                }
-                finally
-                {
-                    this.treeActivating = false;
-                }
+                this.treeView1.SelectedNode = hits[0];
             }
         }
-
-        /// <summary>TreeActive がツリーの項目を選んでいる間 true (その選択で画面を開き直さない)</summary>
-        private bool treeActivating;
 
         private static TreeNode[] FindByTag(TreeNodeCollection nodes_, string id_)
         {
