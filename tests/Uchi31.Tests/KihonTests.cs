@@ -69,6 +69,93 @@ namespace Uchi31.Tests
             return tree.Nodes["GAIKY"].Nodes.Cast<TreeNode>().Select(n => (string)n.Tag).ToArray();
         }
 
+        /// <summary>Saves the data to a file and loads it back, as the File menu's save and open do.</summary>
+        private static DataManager SaveAndLoad(DataManager d_)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "i7-" + Guid.NewGuid().ToString("N") + DataManager.EXTENSION);
+            try
+            {
+                d_.Save(file);
+                return DataManager.Load(file);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Kihon_TypedNameAndFiscalYearAreStored_AndTheEraNumberFollows()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                FormMDIBase form = main.OpenChild("KKIHON", "基本情報");
+                Type(form, "X_NOZEISHANM", "株式会社テスト商事");
+                Type(form, "KKIHON_T_1_1_19", "令和");
+                Type(form, "X_JIGYONENDOTOyy", "２");
+                Type(form, "X_JIGYONENDOTOmm", "3");
+
+                DataManager loaded = SaveAndLoad(form.D);
+                Assert.Equal("株式会社テスト商事", loaded["X_NOZEISHANM"].S);
+                Assert.Equal("2", loaded["X_JIGYONENDOTOyy"].S);
+                Assert.Equal(Utility.GengoNo("令和"), loaded["X_JIGYONENDOTOera"].I);
+                Assert.NotEqual(0, loaded["X_JIGYONENDOTOera"].I);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void Gsoka2_OfficerListIsTypedAndSaved_AndTheSignatureFieldLeadsIntoTheList()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                main.D["KKIHON_T_1_1_13"].S = "1";
+                FormMDIBase form = main.OpenChild("GSOKA2", "総括表");
+                Type(form, "GSOKA1_T_10_1_1", "税理士　太郎");
+                Assert.Equal("GSOKA1_D_1_C1", ((laTextBox)Editor(form)).Cell.FieldName);
+                Type(form, "GSOKA1_D_1_C1", "代表取締役");
+                Type(form, "GSOKA1_D_1_C2", "山田太郎");
+                Type(form, "GSOKA1_D_1_C4", "60");
+
+                DataRow officer = SaveAndLoad(form.D).T.Tables["GSOKA11"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new object[] { "代表取締役", "山田太郎", 60 }, new[] { officer["C1"], officer["C2"], officer["C4"] });
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData("GKOGA2", "大阪府大阪市北区梅田一丁目有限会社サンプル")]
+        [InlineData("GKOGA3", "大阪府大阪市北区梅田一丁目有限|会社サンプル商店")]
+        public void Gkoga_ShareholderRowsAreTypedAndSaved_CellLimitsOfTheLayout(string id_, string stored_)
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                FormMDIBase form = main.OpenChild(id_, id_);
+                Type(form, "GKOGAI_D_1_C4", "大阪府大阪市北区梅田一丁目有限会社サンプル商店");
+                Type(form, "GKOGAI_D_1_C9", "1,200");
+
+                DataRow row = SaveAndLoad(form.D).T.Tables["GKOGAI1"].Select("", "VIEWIDX")[0];
+                Assert.Equal(stored_.Replace("|", Environment.NewLine), row["C4"]);
+                Assert.Equal(1200m, row["C9"]);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
         [Theory]
         [InlineData("7000012050002", true, CheckDigit.CheckNumResult.OK, 7)]
         [InlineData("1000012050002", true, CheckDigit.CheckNumResult.DigitError, 7)]

@@ -151,11 +151,15 @@ namespace Hand.Fendevio.Lambda.Controls
             return true;
         }
 
-        /// <summary>セルに入ったことを画面に知らせる (FormMDIBase_EnterCell)。</summary>
+        /// <summary>セルに入ったことを画面に知らせる (FormMDIBase_EnterCell)。ほかの行・一覧のエディタは隠す。</summary>
         private void CellEntered()
         {
             if (this.Mdi != null)
             {
+                foreach (RowList other in this.Mdi.RowList.OfType<RowList>().Where(l => l != this))
+                {
+                    other.HideEditor();
+                }
                 this.Mdi.FormMDIBase_EnterCell(this);
             }
         }
