@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
@@ -65,22 +64,11 @@ namespace Hand.Fendevio.Uchi31
         }
 
         /// <summary>
-        /// ツリーの概況書を、基本情報で選んだ区分で使うものだけにする。
+        /// ツリーを作り直す (概況書は基本情報で選んだ区分で使うものだけ、BuildTree)。
         /// </summary>
         public void ChangeGaikyoshoRdo()
         {
             this.BuildTree();
-            TreeNode[] gaiky = this.treeView1.Nodes.Find("GAIKY", false);
-            if (gaiky.Length > 0)
-            {
-                foreach (TreeNode node in new List<TreeNode>(System.Linq.Enumerable.Cast<TreeNode>(gaiky[0].Nodes)))
-                {
-                    if (!IsGaikyoFormUsed(this.D, (string)node.Tag))
-                    {
-                        node.Remove();
-                    }
-                }
-            }
             this.TreeActive();
         }
 

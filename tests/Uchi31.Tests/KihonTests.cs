@@ -41,12 +41,21 @@ namespace Uchi31.Tests
             return (T)form_.Controls.Find(name_, true).Single();
         }
 
-        /// <summary>Runs the body with the messages answered by answer_, returning the codes asked.</summary>
+        /// <summary>Runs the body with the messages answered by answer_, returning the UCHIWAKE codes asked (a main window
+        /// of another test that closes late may ask about saving meanwhile).</summary>
         private static List<string> Answering(string answer_, Action body_)
         {
             List<string> asked = new List<string>();
             Func<string, string> old = MessageManager.AutoAnswer;
-            MessageManager.AutoAnswer = code => { asked.Add(code); return answer_; };
+            MessageManager.AutoAnswer = code =>
+            {
+                if (code.StartsWith("UCHIWAKE"))
+                {
+                    asked.Add(code);
+                    return answer_;
+                }
+                return old(code);
+            };
             try
             {
                 body_();
@@ -105,6 +114,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
@@ -129,6 +139,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
@@ -152,6 +163,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
@@ -189,6 +201,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
@@ -236,6 +249,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
@@ -273,6 +287,7 @@ namespace Uchi31.Tests
             }
             finally
             {
+                main.D.Modified = false;
                 main.Close();
             }
         }
