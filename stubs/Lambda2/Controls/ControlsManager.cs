@@ -6,7 +6,7 @@ namespace Hand.Fendevio.Lambda.Controls
     /// <summary>
     /// コントロール共通の情報。
     /// </summary>
-    public class ControlsManager
+    public partial class ControlsManager
     {
         private static ControlsManager instance;
 
