@@ -101,23 +101,29 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         public FormMDIBase OpenChild(string id_, string text_)
         {
-            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + id_);
+            // 法人事業概況説明書の欄 (GAIK00…GAIK19) は Table_GGAIKY を開いてその欄へ移る。
+            bool gaik = System.Text.RegularExpressions.Regex.IsMatch(id_, "^GAIK[0-9]{2}$");
+            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + (gaik ? "GGAIKY" : id_));
             if (type == null || !typeof(FormMDIBase).IsAssignableFrom(type))
             {
                 return null;
             }
-            foreach (Form child in this.MdiChildren)
+            FormMDIBase form = (FormMDIBase)Array.Find(this.MdiChildren, child => child.GetType() == type);
+            if (form != null)
             {
-                if (child.GetType() == type)
-                {
-                    child.Activate();
-                    return (FormMDIBase)child;
-                }
+                form.Activate();
             }
-            FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
-            form.Text = text_;
-            form.MdiParent = this;
-            form.Show();
+            else
+            {
+                form = (FormMDIBase)Activator.CreateInstance(type, this.D);
+                form.Text = gaik ? "法人事業概況説明書" : text_;
+                form.MdiParent = this;
+                form.Show();
+            }
+            if (gaik)
+            {
+                ((Table_GGAIKY)form).MoveIndex(id_);
+            }
             return form;
         }
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Uchi31
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
