@@ -47,8 +47,21 @@ namespace Hand.Fendevio.Lambda
         /// <summary>RowSetting が見つけた一覧・行</summary>
         public List<Control> RowList { get; private set; }
 
-        /// <summary>入力中のセルを持つ一覧</summary>
-        internal Hand.Fendevio.Lambda.Controls.RowList ActiveList { get; set; }
+        private Hand.Fendevio.Lambda.Controls.RowList activeList;
+
+        /// <summary>入力中のセルを持つ一覧。ほかの一覧・行に替わると、前のものの入力を確定してエディタを隠す</summary>
+        internal Hand.Fendevio.Lambda.Controls.RowList ActiveList
+        {
+            get { return this.activeList; }
+            set
+            {
+                if (this.activeList != null && this.activeList != value)
+                {
+                    this.activeList.LeaveEdit();
+                }
+                this.activeList = value;
+            }
+        }
 
         private IEnumerable<Hand.Fendevio.Lambda.Controls.RowList> Lists => this.RowList.OfType<Hand.Fendevio.Lambda.Controls.RowList>();
 
