@@ -205,6 +205,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
+            this.treeView1.HideSelection = false;
             this.treeView1.Name = "treeView1";
             this.treeView1.Width = 240;
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
