@@ -19,6 +19,8 @@ namespace Hand.Fendevio.Uchi31
         [STAThread]
         private static void Main()
         {
+            // プログラムのフォルダで動かす (インストールしたショートカットの作業フォルダと同じ。DenshiMaster2.dll はここから読む)
+            Environment.CurrentDirectory = Application.StartupPath;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // 起動画面で新規作成か、一覧から開くデータを選ぶ。
@@ -27,13 +29,24 @@ namespace Hand.Fendevio.Uchi31
             {
                 while (d == null && opening.ShowDialog() == DialogResult.OK)
                 {
-                    d = opening.SelectedMode == OpeningSelect.New ? new DataManager(SchemaFile) : FormMain.SelectData(null);
+                    d = opening.SelectedMode == OpeningSelect.New ? NewData() : FormMain.SelectData(null);
                 }
             }
             if (d != null)
             {
                 Application.Run(new FormMain(d));
             }
+        }
+
+        /// <summary>
+        /// 新規データ: 表定義から作り、内訳書の並べ替え・小計の初期設定とリスト順を入れる。
+        /// </summary>
+        public static DataManager NewData()
+        {
+            DataManager d = new DataManager(SchemaFile);
+            SortUtility.SetDefaultData(d);
+            d.Modified = false;
+            return d;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Lambda2 framework: the editor-width event, the row-edit state of a list, the screen DPI and the field-number list of the designer resources.
+// Stand-in for the Lambda2 framework: the editor-width event, the row-edit state of a list, the width factor of the screen DPI and the field-number list of the designer resources.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -35,35 +35,8 @@ namespace Hand.Fendevio.Lambda.Controls
         public bool IsTop { get; set; }
     }
 
-    /// <summary>
-    /// 画面の表示の設定 (DPI と、それに合わせた幅の倍率)。
-    /// </summary>
-    public class ControlsManager
+    public partial class ControlsManager
     {
-        private static ControlsManager instance;
-
-        private ControlsManager()
-        {
-            this.DPI = 96;
-            try
-            {
-                using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
-                {
-                    this.DPI = (int)Math.Round(g.DpiX);
-                }
-            }
-            catch (Exception)
-            {
-            }
-        }
-
-        public static ControlsManager GetInstance()
-        {
-            return instance ?? (instance = new ControlsManager());
-        }
-
-        public int DPI { get; private set; }
-
         /// <summary>幅の倍率 (96 DPI で 1)</summary>
         public float AdjustmentWidth => this.DPI / 96f;
     }
