@@ -141,9 +141,10 @@ namespace Hand.Fendevio.Uchi31
                 form.MdiParent = this;
                 form.Show();
             }
-            if (gaik)
+            if (form is Table_GGAIKY)
             {
-                ((Table_GGAIKY)form).MoveIndex(id_);
+                // 法人事業概況説明書そのもの (GGAIKY) は最初の欄へ。
+                ((Table_GGAIKY)form).MoveIndex(gaik ? id_ : "GAIK00");
             }
             return form;
         }
