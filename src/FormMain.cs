@@ -129,23 +129,21 @@ namespace Hand.Fendevio.Uchi31
             {
                 return null;
             }
-            FormMDIBase form = (FormMDIBase)Array.Find(this.MdiChildren, child => child.GetType() == type);
-            if (form != null)
+            foreach (Form child in this.MdiChildren)
             {
-                form.Activate();
+                if (child.GetType() == type)
+                {
+                    child.Activate();
+                    (child as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
+                    return (FormMDIBase)child;
+                }
             }
-            else
-            {
-                form = (FormMDIBase)Activator.CreateInstance(type, this.D);
-                form.Text = gaik ? "法人事業概況説明書" : text_;
-                form.MdiParent = this;
-                form.Show();
-            }
-            if (form is Table_GGAIKY)
-            {
-                // 法人事業概況説明書そのもの (GGAIKY) は最初の欄へ。
-                ((Table_GGAIKY)form).MoveIndex(gaik ? id_ : "GAIK00");
-            }
+            FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
+            form.Text = gaik ? "法人事業概況説明書" : text_;
+            form.MdiParent = this;
+            form.Show();
+            // 法人事業概況説明書は選んだ欄 (GGAIKY そのものは最初の欄) へ。
+            (form as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
             return form;
         }
 
