@@ -122,7 +122,9 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         public FormMDIBase OpenChild(string id_, string text_)
         {
-            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + id_);
+            // 法人事業概況説明書の欄 (GAIK00…GAIK19) は Table_GGAIKY を開いてその欄へ移る。
+            bool gaik = System.Text.RegularExpressions.Regex.IsMatch(id_, "^GAIK[0-9]{2}$");
+            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + (gaik ? "GGAIKY" : id_));
             if (type == null || !typeof(FormMDIBase).IsAssignableFrom(type))
             {
                 return null;
@@ -132,13 +134,16 @@ namespace Hand.Fendevio.Uchi31
                 if (child.GetType() == type)
                 {
                     child.Activate();
+                    (child as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
                     return (FormMDIBase)child;
                 }
             }
             FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
-            form.Text = text_;
+            form.Text = gaik ? "法人事業概況説明書" : text_;
             form.MdiParent = this;
             form.Show();
+            // 法人事業概況説明書は選んだ欄 (GGAIKY そのものは最初の欄) へ。
+            (form as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
             return form;
         }
 
@@ -268,6 +273,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
+            this.treeView1.HideSelection = false;
             this.treeView1.Name = "treeView1";
             this.treeView1.Width = 240;
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
