@@ -15,6 +15,18 @@ namespace Hand.Fendevio.Uchi31 {
 
 
         /// <summary>
+        /// The constructor only builds the designer controls. The mapping tables and the fields
+        /// above are already initialised by their field initialisers before this body runs.
+        /// </summary>
+        public FormTextIO()
+        {
+            //
+            // Windows フォーム デザイナ サポートに必要です。
+            //
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// CSV・テキスト入出力フォーム画面クラスのコンストラクタ
         /// </summary>
         /// <param name="sender_">起動元フォーム（他フォーム起動時のオーナー設定に使用します）</param>

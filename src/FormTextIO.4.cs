@@ -72,7 +72,7 @@ namespace Hand.Fendevio.Uchi31
             check_TopTitle.Checked = true;
 
             // Input and output share one form, and only the directory and layout differ by Type.
-            if (Type == Inout.Input)
+            if (Type == TextIO.読込)
             {
                 label_Directory.Text = ConfigManager.GetInstance().Setting.InputDirectory;
                 InputSetting();
@@ -169,7 +169,7 @@ namespace Hand.Fendevio.Uchi31
                 return res;
             }
 
-            if (Type == Inout.Input)
+            if (Type == TextIO.読込)
             {
                 string endFile = this.CheckInputExecute();
                 if (endFile == string.Empty)
@@ -981,7 +981,7 @@ namespace Hand.Fendevio.Uchi31
         {
             // Switching between CSV and tab changes the extension, so file existence is checked
             // again on input.
-            if (Type == Inout.Input)
+            if (Type == TextIO.読込)
             {
                 InputSetting();
             }

@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Uchi31
 
             // Output mode only needs the folder. Input mode also needs a file for every checked
             // table. It stops at the first missing one with a single message.
-            if (Type == TextIO.入力)
+            if (Type == TextIO.読込)
             {
                 // ファイルの存在チェック
                 foreach (TextIOTable t in IOTable)
@@ -465,7 +465,7 @@ namespace Hand.Fendevio.Uchi31
                 label_Directory.Text = folderBrowserDialog1.SelectedPath;
                 // In input mode, InputSetting is rerun for every newly chosen folder. Output mode
                 // keeps the current selections.
-                if (Type == TextIO.入力)
+                if (Type == TextIO.読込)
                 {
                     // テキスト入力初期設定
                     InputSetting();
@@ -634,7 +634,7 @@ namespace Hand.Fendevio.Uchi31
         private void buttonOK_Click(object sender, EventArgs e)
         {
             // Read-only data blocks only input. Output still runs.
-            if (!D.IsReadOnly || Type != TextIO.入力)
+            if (!D.IsReadOnly || Type != TextIO.読込)
             {
                 // OKボタン押下処理
                 IsEnd = Execute();
