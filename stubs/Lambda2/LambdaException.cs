@@ -7,7 +7,7 @@ namespace Hand.Fendevio.Lambda
     /// <summary>
     /// 利用者向けのメッセージと原因の詳細を持つ例外。
     /// </summary>
-    public class LambdaException : Exception
+    public partial class LambdaException : Exception
     {
         public LambdaException(string message_, Exception inner_) : base(message_, inner_)
         {
