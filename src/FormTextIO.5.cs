@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Uchi31.UputDown;
 
 namespace Hand.Fendevio.Uchi31
 {

@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Xml.XPath;
 using Microsoft.Win32;
-using Infragistics.Win.UltraWinGrid;
 using Infralib = Infragistics.Win;
-using Hand.Uchi31Coop;
-using Hand.Common;
 
 
 namespace Hand.Fendevio.Uchi31
