@@ -19,6 +19,14 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileExit;
 
+        private ToolStripMenuItem menuTool;
+
+        private ToolStripMenuItem menuToolNameEdit;
+
+        private ToolStripMenuItem menuHelp;
+
+        private ToolStripMenuItem menuHelpVersion;
+
         private TreeView treeView1;
 
         private Splitter splitter1;
@@ -145,12 +153,16 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
             this.menuFileExit = new ToolStripMenuItem();
+            this.menuTool = new ToolStripMenuItem();
+            this.menuToolNameEdit = new ToolStripMenuItem();
+            this.menuHelp = new ToolStripMenuItem();
+            this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // menuStrip1
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
             this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
@@ -160,6 +172,22 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
+            // menuTool
+            this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit });
+            this.menuTool.Name = "menuTool";
+            this.menuTool.Text = "ツール(&T)";
+            // menuToolNameEdit
+            this.menuToolNameEdit.Name = "menuToolNameEdit";
+            this.menuToolNameEdit.Text = "帳票名の編集(&N)...";
+            this.menuToolNameEdit.Click += new EventHandler(this.menuToolNameEdit_Click);
+            // menuHelp
+            this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
+            this.menuHelp.Name = "menuHelp";
+            this.menuHelp.Text = "ヘルプ(&H)";
+            // menuHelpVersion
+            this.menuHelpVersion.Name = "menuHelpVersion";
+            this.menuHelpVersion.Text = "バージョン情報(&A)...";
+            this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";
