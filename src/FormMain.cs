@@ -27,6 +27,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuHelpVersion;
 
+        private ToolStripMenuItem menuEdit;
+
+        private ToolStripMenuItem menuEditSort;
+
         private TreeView treeView1;
 
         private Splitter splitter1;
@@ -157,6 +161,9 @@ namespace Hand.Fendevio.Uchi31
             this.menuToolNameEdit = new ToolStripMenuItem();
             this.menuHelp = new ToolStripMenuItem();
             this.menuHelpVersion = new ToolStripMenuItem();
+
+            this.menuEdit = new ToolStripMenuItem();
+            this.menuEditSort = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
             this.menuStrip1.SuspendLayout();
@@ -188,6 +195,17 @@ namespace Hand.Fendevio.Uchi31
             this.menuHelpVersion.Name = "menuHelpVersion";
             this.menuHelpVersion.Text = "バージョン情報(&A)...";
             this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
+
+            // menuEdit
+            this.menuStrip1.Items.Add(this.menuEdit);
+            this.menuEdit.DropDownItems.AddRange(new ToolStripItem[] { this.menuEditSort });
+            this.menuEdit.Name = "menuEdit";
+            this.menuEdit.Text = "編集(&E)";
+            this.menuEdit.DropDownOpening += new EventHandler(this.menuEdit_DropDownOpening);
+            // menuEditSort
+            this.menuEditSort.Name = "menuEditSort";
+            this.menuEditSort.Text = "並べ替え(&S)...";
+            this.menuEditSort.Click += new EventHandler(this.menuEditSort_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";

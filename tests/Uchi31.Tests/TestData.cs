@@ -4,6 +4,7 @@ using Hand.Fendevio.Uchi31;
 using Xunit;
 
 // The calculators' list in CalculateMain is static: tests run one at a time.
+// WinForms under Mono is not safe to drive from several threads at once (fontconfig asserts, handles go missing).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Uchi31.Tests
