@@ -17,6 +17,16 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFile;
 
+        private ToolStripMenuItem menuFileNew;
+
+        private ToolStripMenuItem menuFileOpen;
+
+        private ToolStripMenuItem menuFileSave;
+
+        private ToolStripMenuItem menuFileDelete;
+
+        private ToolStripSeparator menuFileSeparator1;
+
         private ToolStripMenuItem menuFileExit;
 
         private ToolStripMenuItem menuTool;
@@ -58,7 +68,8 @@ namespace Hand.Fendevio.Uchi31
             }
             this.D = D_;
             this.Calc = new CalculateMain(D_);
-            this.BuildTree();
+            this.ChangeGaikyoshoRdo();
+            this.ShowTitle();
         }
 
         /// <summary>
@@ -102,23 +113,29 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         public FormMDIBase OpenChild(string id_, string text_)
         {
-            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + id_);
+            // 法人事業概況説明書の欄 (GAIK00…GAIK19) は Table_GGAIKY を開いてその欄へ移る。
+            bool gaik = System.Text.RegularExpressions.Regex.IsMatch(id_, "^GAIK[0-9]{2}$");
+            Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + (gaik ? "GGAIKY" : id_));
             if (type == null || !typeof(FormMDIBase).IsAssignableFrom(type))
             {
                 return null;
             }
-            foreach (Form child in this.MdiChildren)
+            FormMDIBase form = (FormMDIBase)Array.Find(this.MdiChildren, child => child.GetType() == type);
+            if (form != null)
             {
-                if (child.GetType() == type)
-                {
-                    child.Activate();
-                    return (FormMDIBase)child;
-                }
+                form.Activate();
             }
-            FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
-            form.Text = text_;
-            form.MdiParent = this;
-            form.Show();
+            else
+            {
+                form = (FormMDIBase)Activator.CreateInstance(type, this.D);
+                form.Text = gaik ? "法人事業概況説明書" : text_;
+                form.MdiParent = this;
+                form.Show();
+            }
+            if (gaik)
+            {
+                ((Table_GGAIKY)form).MoveIndex(id_);
+            }
             return form;
         }
 
@@ -156,6 +173,11 @@ namespace Hand.Fendevio.Uchi31
         {
             this.menuStrip1 = new MenuStrip();
             this.menuFile = new ToolStripMenuItem();
+            this.menuFileNew = new ToolStripMenuItem();
+            this.menuFileOpen = new ToolStripMenuItem();
+            this.menuFileSave = new ToolStripMenuItem();
+            this.menuFileDelete = new ToolStripMenuItem();
+            this.menuFileSeparator1 = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.menuTool = new ToolStripMenuItem();
             this.menuToolNameEdit = new ToolStripMenuItem();
@@ -172,9 +194,30 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
+            // menuFileNew
+            this.menuFileNew.Name = "menuFileNew";
+            this.menuFileNew.ShortcutKeys = Keys.Control | Keys.N;
+            this.menuFileNew.Text = "新規作成(&N)";
+            this.menuFileNew.Click += new EventHandler(this.menuFileNew_Click);
+            // menuFileOpen
+            this.menuFileOpen.Name = "menuFileOpen";
+            this.menuFileOpen.ShortcutKeys = Keys.Control | Keys.O;
+            this.menuFileOpen.Text = "開く(&O)...";
+            this.menuFileOpen.Click += new EventHandler(this.menuFileOpen_Click);
+            // menuFileSave
+            this.menuFileSave.Name = "menuFileSave";
+            this.menuFileSave.ShortcutKeys = Keys.Control | Keys.S;
+            this.menuFileSave.Text = "保存(&S)";
+            this.menuFileSave.Click += new EventHandler(this.menuFileSave_Click);
+            // menuFileDelete
+            this.menuFileDelete.Name = "menuFileDelete";
+            this.menuFileDelete.Text = "データの削除(&D)...";
+            this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
+            // menuFileSeparator1
+            this.menuFileSeparator1.Name = "menuFileSeparator1";
             // menuFileExit
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";
@@ -224,6 +267,7 @@ namespace Hand.Fendevio.Uchi31
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormMain";
             this.Text = Program.PRODUCTNAME;
+            this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
