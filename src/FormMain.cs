@@ -27,6 +27,12 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripSeparator menuFileSeparator1;
 
+        private ToolStripMenuItem menuFileTextInput;
+
+        private ToolStripMenuItem menuFileTextOutput;
+
+        private ToolStripSeparator menuFileSeparatorText;
+
         private ToolStripMenuItem menuFileExit;
 
         private ToolStripMenuItem menuTool;
@@ -178,6 +184,9 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileSave = new ToolStripMenuItem();
             this.menuFileDelete = new ToolStripMenuItem();
             this.menuFileSeparator1 = new ToolStripSeparator();
+            this.menuFileTextInput = new ToolStripMenuItem();
+            this.menuFileTextOutput = new ToolStripMenuItem();
+            this.menuFileSeparatorText = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.menuTool = new ToolStripMenuItem();
             this.menuToolNameEdit = new ToolStripMenuItem();
@@ -194,7 +203,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileTextInput, this.menuFileTextOutput, this.menuFileSeparatorText, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
             // menuFileNew
@@ -218,6 +227,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
             // menuFileSeparator1
             this.menuFileSeparator1.Name = "menuFileSeparator1";
+            // menuFileTextInput
+            this.menuFileTextInput.Name = "menuFileTextInput";
+            this.menuFileTextInput.Text = "テキストファイルの読込(&I)...";
+            this.menuFileTextInput.Click += new EventHandler(this.menuFileTextInput_Click);
+            // menuFileTextOutput
+            this.menuFileTextOutput.Name = "menuFileTextOutput";
+            this.menuFileTextOutput.Text = "テキストファイルの出力(&E)...";
+            this.menuFileTextOutput.Click += new EventHandler(this.menuFileTextOutput_Click);
             // menuFileExit
             this.menuFileExit.Name = "menuFileExit";
             this.menuFileExit.Text = "終了(&X)";

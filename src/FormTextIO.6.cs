@@ -106,6 +106,8 @@ namespace Hand.Fendevio.Uchi31
             // buttonOK
             // 
             this.buttonOK.Location = new System.Drawing.Point(509, 12);
+            // OK closes through buttonOK_Click (IsEnd), not through the base's DialogResult, which Mono acts on before Click.
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
             // titleLabel

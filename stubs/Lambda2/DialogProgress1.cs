@@ -123,7 +123,7 @@ namespace Hand.Fendevio.Lambda
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "DialogProgress1";
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Shown += new EventHandler(this.DialogProgress1_Shown);
             this.ResumeLayout(false);
         }
