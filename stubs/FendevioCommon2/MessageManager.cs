@@ -42,6 +42,10 @@ namespace Hand.Fendevio.FendevioCommon2
             {
                 return AutoAnswer(code_);
             }
+            if (buttons.Length > 3)
+            {
+                return ShowChoice(text, (string)m?.Attribute("Title") ?? Application.ProductName, buttons);
+            }
             MessageBoxButtons kind = buttons.Length == 1 ? MessageBoxButtons.OK
                 : buttons.Length == 3 ? MessageBoxButtons.YesNoCancel
                 : buttons[0][0] == "Yes" ? MessageBoxButtons.YesNo : MessageBoxButtons.OKCancel;
@@ -62,6 +66,38 @@ namespace Hand.Fendevio.FendevioCommon2
             if (AutoAnswer == null)
             {
                 MessageBox.Show(message_, title_, MessageBoxButtons.OK, ToIcon(icon_.ToString()));
+            }
+        }
+
+        /// <summary>
+        /// MessageBox にない 4 つ以上のボタンの問い合わせ。押したボタンの戻り値 (閉じたときは空文字列) を返す。
+        /// </summary>
+        private static string ShowChoice(string text_, string title_, string[][] buttons_)
+        {
+            using (Form form = new Form())
+            {
+                form.Text = title_;
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.MinimizeBox = false;
+                form.MaximizeBox = false;
+                form.ShowInTaskbar = false;
+                form.StartPosition = FormStartPosition.CenterScreen;
+                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Location = new System.Drawing.Point(12, 12) };
+                panel.Controls.Add(new Label { Text = text_, AutoSize = true, MaximumSize = new System.Drawing.Size(520, 0), Margin = new Padding(0, 0, 0, 12) });
+                FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right };
+                string answer = string.Empty;
+                foreach (string[] b in buttons_)
+                {
+                    string value = b.Length > 1 ? b[1] : b[0];
+                    Button button = new Button { Text = b[0] == "Yes" ? "はい" : b[0] == "No" ? "いいえ" : b[0] == "Cancel" ? "キャンセル" : b[0], AutoSize = true, MinimumSize = new System.Drawing.Size(90, 26) };
+                    button.Click += (s, e) => { answer = value; form.Close(); };
+                    row.Controls.Add(button);
+                }
+                panel.Controls.Add(row);
+                form.Controls.Add(panel);
+                form.ClientSize = new System.Drawing.Size(panel.PreferredSize.Width + 24, panel.PreferredSize.Height + 24);
+                form.ShowDialog();
+                return answer;
             }
         }
 
