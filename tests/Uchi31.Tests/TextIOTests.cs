@@ -38,8 +38,15 @@ namespace Uchi31.Tests
         /// <summary>Opens the dialog on the main window's data, picks the folder and the statements, and presses OK.</summary>
         private static void Run(FormMain main_, FormTextIO.TextIO type_, string dir_, params string[] ids_)
         {
+            Run(main_, type_, dir_, false, ids_);
+        }
+
+        private static void Run(FormMain main_, FormTextIO.TextIO type_, string dir_, bool tab_, params string[] ids_)
+        {
             using (FormTextIO form = new FormTextIO(main_, type_, main_.D, main_.D.MessageMan, main_.Calc))
             {
+                Get<RadioButton>(form, "radio_Text").Checked = tab_;
+                Get<RadioButton>(form, "radio_CSV").Checked = !tab_;
                 Get<Label>(form, "label_Directory").Text = dir_;
                 if (type_ == FormTextIO.TextIO.読込)
                 {
@@ -123,6 +130,35 @@ namespace Uchi31.Tests
             Assert.Equal(Dump(source.D, "UYOKIN1"), Dump(target.D, "UYOKIN1"));
             Assert.Equal(1500000m, target.D["UYOKIN_T_1_1_1"].C);
             target.Close();
+        }
+
+        [Fact]
+        public void Overview_ExportAsTabText_ThenImport_GivesBackItsSingleValuesAndTheirTotals()
+        {
+            FormMain source = TestData.NewMain();
+            source.D["GGAIKY_T_24_1_1"].S = "50000000";
+            source.D["GGAIKY_T_24_1_3"].S = "30000000";
+            source.D["GGAIKY_T_39_1_2"].S = "4";
+            source.D["GGAIKY_T_39_2_1"].S = "商品";
+            source.D["GGAIKY_T_39_2_2"].S = "1200";
+            source.D["GGAIKY_T_39_2_3"].S = "800";
+            string dir = NewFolder();
+
+            Run(source, FormTextIO.TextIO.出力, dir, true, "GSYUYO", "GTKURI");
+
+            string[] lines = File.ReadAllLines(Path.Combine(dir, "概況書月別売上高.txt"), Encoding.GetEncoding("Shift_JIS"));
+            Assert.Equal(3, lines.Length);
+            Assert.StartsWith("GB001\tGB002\t", lines[1]);
+            Assert.StartsWith("4\t商品\t", lines[2]);
+
+            FormMain target = TestData.NewMain();
+            Run(target, FormTextIO.TextIO.読込, dir, true, "GSYUYO", "GTKURI");
+
+            Assert.Equal("UCHIWAKE011", MessageManager.LastCode);
+            Assert.Equal(20000000m, target.D["GGAIKY_T_24_1_11"].C);
+            Assert.Equal("商品", target.D["GGAIKY_T_39_2_1"].S);
+            Assert.Equal(source.D["GGAIKY_T_39_2_14"].C, target.D["GGAIKY_T_39_2_14"].C);
+            Assert.Equal(2000m, target.D["GGAIKY_T_39_2_14"].C);
         }
 
         [Fact]
