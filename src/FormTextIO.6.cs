@@ -3,16 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Shared31;
 using Infragistics.Win;
-using Infragistics.Win.Helpers;
-using Infragistics.Win.Layout;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
@@ -114,6 +106,8 @@ namespace Hand.Fendevio.Uchi31
             // buttonOK
             // 
             this.buttonOK.Location = new System.Drawing.Point(509, 12);
+            // OK closes through buttonOK_Click (IsEnd), not through the base's DialogResult, which Mono acts on before Click.
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
             // titleLabel
