@@ -25,6 +25,8 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileDelete;
 
+        private ToolStripMenuItem menuFileKaikeiImport;
+
         private ToolStripSeparator menuFileSeparator1;
 
         private ToolStripMenuItem menuFileExit;
@@ -169,6 +171,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileOpen = new ToolStripMenuItem();
             this.menuFileSave = new ToolStripMenuItem();
             this.menuFileDelete = new ToolStripMenuItem();
+            this.menuFileKaikeiImport = new ToolStripMenuItem();
             this.menuFileSeparator1 = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.menuEdit = new ToolStripMenuItem();
@@ -181,7 +184,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileKaikeiImport, this.menuFileSeparator1, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
             // menuFileNew
@@ -203,6 +206,10 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileDelete.Name = "menuFileDelete";
             this.menuFileDelete.Text = "データの削除(&D)...";
             this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
+            // menuFileKaikeiImport
+            this.menuFileKaikeiImport.Name = "menuFileKaikeiImport";
+            this.menuFileKaikeiImport.Text = "会計データ取込(&K)...";
+            this.menuFileKaikeiImport.Click += new EventHandler(this.menuFileKaikeiImport_Click);
             // menuFileSeparator1
             this.menuFileSeparator1.Name = "menuFileSeparator1";
             // menuFileExit
