@@ -285,10 +285,10 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
             this.labelTitle.Height = 32;
             this.labelTitle.Padding = new Padding(8, 0, 0, 0);
             this.labelTitle.TextAlign = ContentAlignment.MiddleLeft;
-            // panelButton
+            // panelButton (右寄せのボタンは幅を決めてから置く)
+            this.panelButton.Size = new Size(716, 44);
             this.panelButton.Controls.AddRange(new Control[] { this.buttonHelp, this.buttonBack, this.buttonNext, this.buttonCancel });
             this.panelButton.Dock = DockStyle.Bottom;
-            this.panelButton.Height = 44;
             this.buttonHelp.Location = new Point(8, 8);
             this.buttonHelp.Size = new Size(90, 28);
             this.buttonHelp.Text = "ヘルプ(&H)";
