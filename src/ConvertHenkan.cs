@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Windows.Forms;
-using Hand.Common;
 
 namespace Hand.Fendevio.Uchi31
 {

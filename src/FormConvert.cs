@@ -1,7 +1,6 @@
 namespace Hand.Fendevio.Uchi31 {
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.FendevioCommon2;
-    using Infragistics.Shared;
     using Infragistics.Win.UltraWinToolbars;
     using System;
     using System.ComponentModel;

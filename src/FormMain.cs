@@ -25,6 +25,10 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuFileDelete;
 
+        private ToolStripMenuItem menuFileConvert;
+
+        private ToolStripMenuItem menuFileKurikoshi;
+
         private ToolStripSeparator menuFileSeparator1;
 
         private ToolStripMenuItem menuFileExit;
@@ -159,6 +163,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileOpen = new ToolStripMenuItem();
             this.menuFileSave = new ToolStripMenuItem();
             this.menuFileDelete = new ToolStripMenuItem();
+            this.menuFileConvert = new ToolStripMenuItem();
+            this.menuFileKurikoshi = new ToolStripMenuItem();
             this.menuFileSeparator1 = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
@@ -169,7 +175,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileConvert, this.menuFileKurikoshi, this.menuFileSeparator1, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
             // menuFileNew
@@ -191,6 +197,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileDelete.Name = "menuFileDelete";
             this.menuFileDelete.Text = "データの削除(&D)...";
             this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
+            // menuFileConvert
+            this.menuFileConvert.Name = "menuFileConvert";
+            this.menuFileConvert.Text = "データの変換(&C)...";
+            this.menuFileConvert.Click += new EventHandler(this.menuFileConvert_Click);
+            // menuFileKurikoshi
+            this.menuFileKurikoshi.Name = "menuFileKurikoshi";
+            this.menuFileKurikoshi.Text = "データの繰越(&K)...";
+            this.menuFileKurikoshi.Click += new EventHandler(this.menuFileKurikoshi_Click);
             // menuFileSeparator1
             this.menuFileSeparator1.Name = "menuFileSeparator1";
             // menuFileExit

@@ -47,8 +47,6 @@ namespace Hand.Fendevio.Lambda
 
         public bool IsReadOnly { get; set; }
 
-        public bool IsOldEdition { get; set; }
-
         public MessageManager MessageMan { get; set; }
 
         public DataItem this[string fieldName_]

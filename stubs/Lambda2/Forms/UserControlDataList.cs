@@ -158,7 +158,7 @@ namespace Hand.Fendevio.Lambda
         {
             FilterItem filter = this.SystemFilter.CurrentFilterItem;
             this.Datas = ReadDatas(this.currentDirectory, filter != null && filter.IsSubDirectory)
-                .Where(t => filter == null || filter.IsMatch(t)).ToList();
+                .Where(t => (filter == null || filter.IsMatch(t)) && this.IsShowEdition(t)).ToList();
             this.labelDirectory.Text = this.currentDirectory;
             this.comboFilter.Items.Clear();
             this.comboFilter.Items.AddRange(this.SystemFilter.FilterItems.ToArray());
@@ -277,6 +277,7 @@ namespace Hand.Fendevio.Lambda
             this.panelProperty = new Panel();
             this.listProperty = new ListView();
             this.checkReadOnly = new CheckBox();
+            this.InitializePanelHoteiConvert();
             this.SuspendLayout();
             // panelTop
             this.panelTop.Controls.Add(this.labelDirectory);
@@ -336,6 +337,7 @@ namespace Hand.Fendevio.Lambda
             this.Controls.Add(this.listView1);
             this.Controls.Add(this.panelProperty);
             this.Controls.Add(this.panelButton);
+            this.Controls.Add(this.panelHoteiConvert);
             this.Controls.Add(this.panelTop);
             this.Name = "UserControlDataList";
             this.ResumeLayout(false);
