@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Lambda
             set { this.userControlDataList1.IsShowNewData = value; }
         }
 
-        /// <summary>表示したとき作業フォルダ (WorkDirectory) を選ぶ</summary>
+        /// <summary>旧バージョンの作業フォルダを使い、表示したときそこを選ぶ</summary>
         public bool IsOldWorkDirectory { get; set; }
 
         /// <summary>

@@ -45,8 +45,9 @@ namespace Hand.Fendevio.Lambda
             set { this.userControlDataList1.IsStatusEditable = value; }
         }
 
-        /// <summary>作業フォルダ (設定)</summary>
-        public string WorkDirectory => ConfigManager.GetInstance().Setting.WorkDirectory;
+        /// <summary>作業フォルダ (設定)。IsOldWorkDirectory のときは旧バージョンの作業フォルダ (設定があれば)。</summary>
+        public string WorkDirectory => this.IsOldWorkDirectory && !string.IsNullOrEmpty(ConfigManager.GetInstance().Setting.OldWorkDirectory)
+            ? ConfigManager.GetInstance().Setting.OldWorkDirectory : ConfigManager.GetInstance().Setting.WorkDirectory;
 
         /// <summary>選んだデータのファイル名</summary>
         public List<string> SelectDatas => this.userControlDataList1.SelectDatas;
