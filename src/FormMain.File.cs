@@ -108,7 +108,7 @@ namespace Hand.Fendevio.Uchi31
         {
             if (this.AskSave())
             {
-                this.OpenData(new DataManager(Program.SchemaFile));
+                this.OpenData(Program.NewData());
             }
         }
 

@@ -27,13 +27,24 @@ namespace Hand.Fendevio.Uchi31
             {
                 while (d == null && opening.ShowDialog() == DialogResult.OK)
                 {
-                    d = opening.SelectedMode == OpeningSelect.New ? new DataManager(SchemaFile) : FormMain.SelectData(null);
+                    d = opening.SelectedMode == OpeningSelect.New ? NewData() : FormMain.SelectData(null);
                 }
             }
             if (d != null)
             {
                 Application.Run(new FormMain(d));
             }
+        }
+
+        /// <summary>
+        /// 新規データ: 表定義から作り、内訳書の並べ替え・小計の初期設定とリスト順を入れる。
+        /// </summary>
+        public static DataManager NewData()
+        {
+            DataManager d = new DataManager(SchemaFile);
+            SortUtility.SetDefaultData(d);
+            d.Modified = false;
+            return d;
         }
     }
 }
