@@ -122,6 +122,7 @@ namespace Uchi31.Tests
             r["C19"] = "平";
             r["C10"] = 31;
             r["C11"] = 6;
+            d["GKAIGA_T_4_3_1"].S = new string('あ', 25);
             Assert.Equal(1000m, d["UYOKIN_T_1_1_1"].C);
             string file = this.Save(d, "now", false);
             byte[] before = File.ReadAllBytes(file);
@@ -133,6 +134,7 @@ namespace Uchi31.Tests
             DataManager e = DataManager.Load(next);
             Assert.Equal("令和3年04月01日～令和4年03月31日", UserControlDataList.FormatNendo(DataManager.ReadHeader(next)));
             Assert.Equal("0", e["KKIHON_T_1_1_20"].S);
+            Assert.Equal(new string('あ', 20), e["GKAIGA_T_4_3_1"].S);
             Assert.Equal(0m, e.T.Tables["UYOKIN1"].Rows[0]["C8"]);
             Assert.Equal(0m, e["UYOKIN_T_1_1_1"].C);
             Assert.Equal(new[] { 1 }, e.T.Tables["UKOTEI1"].Rows.Cast<DataRow>().Select(x => (int)x["VIEWIDX"]));

@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 年の元号 (令和・平成)。年が 0 なら空。前の版の年は平成。今の版の年は、来年の令和の年までが令和、それより大きい年は平成。
+        /// 年の元号 (令和・平成)。年が 0 なら空。前の版の年は平成。今の版の年は、今年の令和の年 + 5 までが令和、それより大きい年は平成 (平成31年4月までの年)。
         /// </summary>
         public static string GetGengo(int yy_, bool isNew_)
         {
@@ -54,8 +54,8 @@ namespace Hand.Fendevio.Lambda
             {
                 return string.Empty;
             }
-            int reiwaNext = DateTime.Today.Year - 2019 + 2;
-            return isNew_ && yy_ <= reiwaNext ? "令和" : "平成";
+            int reiwaLimit = DateTime.Today.Year - 2018 + 5;
+            return isNew_ && yy_ <= reiwaLimit ? "令和" : "平成";
         }
 
         /// <summary>
