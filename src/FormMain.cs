@@ -36,6 +36,19 @@ namespace Hand.Fendevio.Uchi31
         private ToolStripMenuItem menuEdit;
 
         private ToolStripMenuItem menuEditSort;
+        private ToolStripMenuItem menuPrint;
+
+        private ToolStripMenuItem menuPrintPreview;
+
+        private ToolStripMenuItem menuTool;
+
+        private ToolStripMenuItem menuToolNameEdit;
+
+        private ToolStripMenuItem menuToolOption;
+
+        private ToolStripMenuItem menuHelp;
+
+        private ToolStripMenuItem menuHelpVersion;
 
         private TreeView treeView1;
 
@@ -173,12 +186,19 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit = new ToolStripMenuItem();
             this.menuEdit = new ToolStripMenuItem();
             this.menuEditSort = new ToolStripMenuItem();
+            this.menuPrint = new ToolStripMenuItem();
+            this.menuPrintPreview = new ToolStripMenuItem();
+            this.menuTool = new ToolStripMenuItem();
+            this.menuToolNameEdit = new ToolStripMenuItem();
+            this.menuToolOption = new ToolStripMenuItem();
+            this.menuHelp = new ToolStripMenuItem();
+            this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // menuStrip1
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuEdit, this.menuPrint, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
             this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileConvert, this.menuFileKurikoshi, this.menuFileSeparator1, this.menuFileExit });
@@ -218,7 +238,6 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
             // menuEdit
-            this.menuStrip1.Items.Add(this.menuEdit);
             this.menuEdit.DropDownItems.AddRange(new ToolStripItem[] { this.menuEditSort });
             this.menuEdit.Name = "menuEdit";
             this.menuEdit.Text = "編集(&E)";
@@ -227,6 +246,36 @@ namespace Hand.Fendevio.Uchi31
             this.menuEditSort.Name = "menuEditSort";
             this.menuEditSort.Text = "並べ替え(&S)...";
             this.menuEditSort.Click += new EventHandler(this.menuEditSort_Click);
+            // menuPrint
+            this.menuPrint.DropDownItems.AddRange(new ToolStripItem[] { this.menuPrintPreview });
+            this.menuPrint.Name = "menuPrint";
+            this.menuPrint.Text = "印刷(&P)";
+            this.menuPrint.DropDownOpening += new EventHandler(this.menuPrint_DropDownOpening);
+            // menuPrintPreview
+            this.menuPrintPreview.Name = "menuPrintPreview";
+            this.menuPrintPreview.ShortcutKeys = Keys.Control | Keys.P;
+            this.menuPrintPreview.Text = "印刷プレビュー(&V)...";
+            this.menuPrintPreview.Click += new EventHandler(this.menuPrintPreview_Click);
+            // menuTool
+            this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit, this.menuToolOption });
+            this.menuTool.Name = "menuTool";
+            this.menuTool.Text = "ツール(&T)";
+            // menuToolNameEdit
+            this.menuToolNameEdit.Name = "menuToolNameEdit";
+            this.menuToolNameEdit.Text = "帳票名の編集(&N)...";
+            this.menuToolNameEdit.Click += new EventHandler(this.menuToolNameEdit_Click);
+            // menuToolOption
+            this.menuToolOption.Name = "menuToolOption";
+            this.menuToolOption.Text = "環境設定(&O)...";
+            this.menuToolOption.Click += new EventHandler(this.menuToolOption_Click);
+            // menuHelp
+            this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
+            this.menuHelp.Name = "menuHelp";
+            this.menuHelp.Text = "ヘルプ(&H)";
+            // menuHelpVersion
+            this.menuHelpVersion.Name = "menuHelpVersion";
+            this.menuHelpVersion.Text = "バージョン情報(&A)...";
+            this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
             this.treeView1.Name = "treeView1";
