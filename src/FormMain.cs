@@ -103,7 +103,11 @@ namespace Hand.Fendevio.Uchi31
                 TreeNode parent;
                 if (nodes.TryGetValue(row["PARENT_ID"].ToString(), out parent) && parent != node)
                 {
-                    parent.Nodes.Add(node);
+                    // 概況書は基本情報で選んだ区分・様式で使うものだけ
+                    if (parent != gaiky || IsGaikyoFormUsed(this.D, row["ID"].ToString()))
+                    {
+                        parent.Nodes.Add(node);
+                    }
                 }
                 else
                 {
