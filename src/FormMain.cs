@@ -26,6 +26,9 @@ namespace Hand.Fendevio.Uchi31
         private ToolStripMenuItem menuFileDelete;
 
         private ToolStripMenuItem menuFileKaikeiImport;
+        private ToolStripMenuItem menuFileConvert;
+
+        private ToolStripMenuItem menuFileKurikoshi;
 
         private ToolStripSeparator menuFileSeparator1;
 
@@ -194,6 +197,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileSave = new ToolStripMenuItem();
             this.menuFileDelete = new ToolStripMenuItem();
             this.menuFileKaikeiImport = new ToolStripMenuItem();
+            this.menuFileConvert = new ToolStripMenuItem();
+            this.menuFileKurikoshi = new ToolStripMenuItem();
             this.menuFileSeparator1 = new ToolStripSeparator();
             this.menuFileTextInput = new ToolStripMenuItem();
             this.menuFileTextOutput = new ToolStripMenuItem();
@@ -216,7 +221,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menuFile, this.menuEdit, this.menuPrint, this.menuTool, this.menuHelp });
             this.menuStrip1.Name = "menuStrip1";
             // menuFile
-            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileSeparator1, this.menuFileTextInput, this.menuFileTextOutput, this.menuFileKaikeiImport, this.menuFileSeparatorText, this.menuFileExit });
+            this.menuFile.DropDownItems.AddRange(new ToolStripItem[] { this.menuFileNew, this.menuFileOpen, this.menuFileSave, this.menuFileDelete, this.menuFileConvert, this.menuFileKurikoshi, this.menuFileSeparator1, this.menuFileTextInput, this.menuFileTextOutput, this.menuFileKaikeiImport, this.menuFileSeparatorText, this.menuFileExit });
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "ファイル(&F)";
             // menuFileNew
@@ -242,6 +247,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileKaikeiImport.Name = "menuFileKaikeiImport";
             this.menuFileKaikeiImport.Text = "会計データ取込(&K)...";
             this.menuFileKaikeiImport.Click += new EventHandler(this.menuFileKaikeiImport_Click);
+            // menuFileConvert
+            this.menuFileConvert.Name = "menuFileConvert";
+            this.menuFileConvert.Text = "データの変換(&C)...";
+            this.menuFileConvert.Click += new EventHandler(this.menuFileConvert_Click);
+            // menuFileKurikoshi
+            this.menuFileKurikoshi.Name = "menuFileKurikoshi";
+            this.menuFileKurikoshi.Text = "データの繰越(&K)...";
+            this.menuFileKurikoshi.Click += new EventHandler(this.menuFileKurikoshi_Click);
             // menuFileSeparator1
             this.menuFileSeparator1.Name = "menuFileSeparator1";
             // menuFileTextInput
