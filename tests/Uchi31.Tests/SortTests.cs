@@ -193,9 +193,9 @@ namespace Uchi31.Tests
             DataManager d = Ukarii();
             DataTable t = d.T.Tables["UKARII1"];
             Type(d, "UKARII_D_1_C4", t.Rows[0], "ぎんこう");
-            Type(d, "UKARII_D_1_C4", t.Rows[2], "こじん");
+            Type(d, "UKARII_D_1_C4", t.Rows[2], "こ　じん");
             Type(d, "UKARII_D_1_C4", t.Rows[0], "ぎんこう");
-            Assert.Equal(new[] { "ぎんこう", "こじん" }, ListOrder(d, "UKARII_D_1_C4"));
+            Assert.Equal(new[] { "ぎんこう", "こ　じん" }, ListOrder(d, "UKARII_D_1_C4"));
             Assert.Equal(new[] { 0, 1 }, d.T.Tables["ListData"].Select("", "SortKey").Select(r => (int)r["SortKey"]).ToArray());
 
             d.T.Tables["ListData"].Rows[1]["DispData"] = "こ じん";

@@ -134,6 +134,7 @@ namespace Hand.Fendevio.Lambda
                 return;
             }
             bool invoke = this.InvokeEvent;
+            bool modified = this.Modified;
             this.InvokeEvent = false;
             try
             {
@@ -158,6 +159,7 @@ namespace Hand.Fendevio.Lambda
             finally
             {
                 this.InvokeEvent = invoke;
+                this.Modified = modified;
             }
         }
 

@@ -84,10 +84,10 @@ namespace Hand.Fendevio.Lambda
             return dummyDataRow;
         }
 
-        /// <summary>半角・全角の空白を除く。</summary>
+        /// <summary>半角の空白を全角にそろえる。</summary>
         public static string SpaceConvert(string value_)
         {
-            return (value_ ?? string.Empty).Replace(" ", string.Empty).Replace("　", string.Empty);
+            return (value_ ?? string.Empty).Replace(" ", "　");
         }
     }
 
