@@ -55,6 +55,8 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuHelp;
 
+        private ToolStripMenuItem menuHelpManual;
+
         private ToolStripMenuItem menuHelpVersion;
 
         private TreeView treeView1;
@@ -174,6 +176,16 @@ namespace Hand.Fendevio.Uchi31
             }
         }
 
+        /// <summary>
+        /// 表示中の画面 (ツリーで選ばれた項目、ID_KUBUN) のヘルプを開く。画面がなければ目次。
+        /// </summary>
+        private void menuHelpManual_Click(object sender, EventArgs e)
+        {
+            this.TreeActive();
+            TreeNode node = this.treeView1.SelectedNode;
+            UchiHelp.HelpMain(this.ActiveMdiChild != null && node != null ? node.Name : "Mokuji");
+        }
+
         private void menuFileExit_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -212,6 +224,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuToolNameEdit = new ToolStripMenuItem();
             this.menuToolOption = new ToolStripMenuItem();
             this.menuHelp = new ToolStripMenuItem();
+            this.menuHelpManual = new ToolStripMenuItem();
             this.menuHelpVersion = new ToolStripMenuItem();
             this.treeView1 = new TreeView();
             this.splitter1 = new Splitter();
@@ -301,9 +314,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuToolOption.Text = "環境設定(&O)...";
             this.menuToolOption.Click += new EventHandler(this.menuToolOption_Click);
             // menuHelp
-            this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpVersion });
+            this.menuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.menuHelpManual, this.menuHelpVersion });
             this.menuHelp.Name = "menuHelp";
             this.menuHelp.Text = "ヘルプ(&H)";
+            // menuHelpManual
+            this.menuHelpManual.Name = "menuHelpManual";
+            this.menuHelpManual.ShortcutKeys = Keys.F1;
+            this.menuHelpManual.Text = "ヘルプ(&H)";
+            this.menuHelpManual.Click += new EventHandler(this.menuHelpManual_Click);
             // menuHelpVersion
             this.menuHelpVersion.Name = "menuHelpVersion";
             this.menuHelpVersion.Text = "バージョン情報(&A)...";
