@@ -3,6 +3,9 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Uchi31;
 using Xunit;
 
+// The calculators' list in CalculateMain is static: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Uchi31.Tests
 {
     /// <summary>
