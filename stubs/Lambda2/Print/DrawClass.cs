@@ -104,7 +104,13 @@ namespace Hand.Fendevio.Lambda.Print
                     {
                         string s = this.DataManager[name].S;
                         decimal d;
-                        if (outrec_.OutFormat.Format != string.Empty && decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
+                        if (outrec_.OutFormat.Items != null)
+                        {
+                            int i;
+                            int.TryParse(s, out i); // 空は 0
+                            outrec_.Text = new string[] { i >= 0 && i < outrec_.OutFormat.Items.Length ? outrec_.OutFormat.Items[i] : string.Empty };
+                        }
+                        else if (outrec_.OutFormat.Format != string.Empty && decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
                         {
                             SetValue(outrec_, d);
                         }

@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// x (固定文字: r="x,y,w,h", s 文字の高さ, a L/C/R, st 横の伸縮, 本文が文字),
     /// b (枠: r), l (線: p="x1,y1,x2,y2"), g (表の罫線: r, rows, cols="列幅,…"),
     /// f (項目: n 項目名, k 名前のない項目の種類 D/T/S, t 名前のない明細の表, r は 1 行目の位置, s, a, j 個別判定要素,
-    /// fmt 数値の書式, d 固定桁数, st, 本文は既定の文字), hd / ft (ヘッダ / フッタ: 本文は {0} 頁, {1} 総頁の書式)。
+    /// fmt 数値の書式, d 固定桁数, v 値 0,1,… ごとの文字 ("確定;中間"), st, 本文は既定の文字), hd / ft (ヘッダ / フッタ: 本文は {0} 頁, {1} 総頁の書式)。
     /// </summary>
     internal class PrintLayout
     {
@@ -178,6 +178,7 @@ namespace Hand.Fendevio.Lambda.Print
             rec.Jyoken.個別判定要素 = (string)e_.Attribute("j") ?? string.Empty;
             rec.OutFormat.Format = (string)e_.Attribute("fmt") ?? string.Empty;
             rec.OutFormat.固定桁数 = (int)Num(e_, "d", 0);
+            rec.OutFormat.Items = ((string)e_.Attribute("v"))?.Split(';');
             rec.Table = (string)e_.Attribute("t") ?? (rec.FieldName.タグ名 != string.Empty ? rec.FieldName.タグ名 : layout_.Tables.Select(t => t.Name).FirstOrDefault() ?? layout_.ID);
             rec.IsRow = rec.FieldName._データ種類 == DataKind.Detail && layout_.FindTable(rec.Table) != null;
             return rec;

@@ -143,6 +143,9 @@ namespace Hand.Fendevio.Lambda.Print
 
             /// <summary>数値の書式 (空は既定)。</summary>
             public string Format = string.Empty;
+
+            /// <summary>値 (番号) ごとに印字する文字 (なければ値のまま)。</summary>
+            public string[] Items;
         }
 
         /// <summary>レコードの種類。</summary>
@@ -200,7 +203,7 @@ namespace Hand.Fendevio.Lambda.Print
             OutRecClass rec = (OutRecClass)this.MemberwiseClone();
             rec.Jyoken = new JyokenClass { 個別判定要素 = this.Jyoken.個別判定要素 };
             rec.Position = new PositionClass { Alignment = this.Position.Alignment, LineAlignment = this.Position.LineAlignment };
-            rec.OutFormat = new OutFormatClass { 固定桁数 = this.OutFormat.固定桁数, Format = this.OutFormat.Format };
+            rec.OutFormat = new OutFormatClass { 固定桁数 = this.OutFormat.固定桁数, Format = this.OutFormat.Format, Items = this.OutFormat.Items };
             rec.Text = (string[])this.Text.Clone();
             rec.DataRecNo = -1;
             return rec;
