@@ -23,6 +23,24 @@ namespace Hand.Fendevio.Uchi31
         private void menuPrint_DropDownOpening(object sender, EventArgs e)
         {
             this.menuPrintPreview.Enabled = this.ActiveFormID != null;
+            // OCR 用紙があるのは法人事業概況説明書だけ
+            this.menuPrintOCR.Enabled = Gaikyosho.GetGaikyoshoKbn(this.D) == GaikyoShoKbn.法人事業概況説明書;
+        }
+
+        /// <summary>
+        /// 内訳書・概況書を白紙に印刷する (帳票の一覧から選ぶ)。
+        /// </summary>
+        private void menuPrintHakushi_Click(object sender, EventArgs e)
+        {
+            new PrintUchiwake(this.D).Hakushi();
+        }
+
+        /// <summary>
+        /// 法人事業概況説明書を OCR 用紙に印刷する。
+        /// </summary>
+        private void menuPrintOCR_Click(object sender, EventArgs e)
+        {
+            new PrintUchiwake(this.D).OCR();
         }
 
         /// <summary>

@@ -35,6 +35,8 @@ namespace Hand.Fendevio.Uchi31
         private ToolStripMenuItem menuPrint;
 
         private ToolStripMenuItem menuPrintPreview;
+        private ToolStripMenuItem menuPrintHakushi;
+        private ToolStripMenuItem menuPrintOCR;
 
         private ToolStripMenuItem menuTool;
 
@@ -188,6 +190,8 @@ namespace Hand.Fendevio.Uchi31
             this.menuEditSort = new ToolStripMenuItem();
             this.menuPrint = new ToolStripMenuItem();
             this.menuPrintPreview = new ToolStripMenuItem();
+            this.menuPrintHakushi = new ToolStripMenuItem();
+            this.menuPrintOCR = new ToolStripMenuItem();
             this.menuTool = new ToolStripMenuItem();
             this.menuToolNameEdit = new ToolStripMenuItem();
             this.menuToolOption = new ToolStripMenuItem();
@@ -239,7 +243,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuEditSort.Text = "並べ替え(&S)...";
             this.menuEditSort.Click += new EventHandler(this.menuEditSort_Click);
             // menuPrint
-            this.menuPrint.DropDownItems.AddRange(new ToolStripItem[] { this.menuPrintPreview });
+            this.menuPrint.DropDownItems.AddRange(new ToolStripItem[] { this.menuPrintPreview, this.menuPrintHakushi, this.menuPrintOCR });
             this.menuPrint.Name = "menuPrint";
             this.menuPrint.Text = "印刷(&P)";
             this.menuPrint.DropDownOpening += new EventHandler(this.menuPrint_DropDownOpening);
@@ -248,6 +252,14 @@ namespace Hand.Fendevio.Uchi31
             this.menuPrintPreview.ShortcutKeys = Keys.Control | Keys.P;
             this.menuPrintPreview.Text = "印刷プレビュー(&V)...";
             this.menuPrintPreview.Click += new EventHandler(this.menuPrintPreview_Click);
+            // menuPrintHakushi
+            this.menuPrintHakushi.Name = "menuPrintHakushi";
+            this.menuPrintHakushi.Text = "白紙印刷(&H)...";
+            this.menuPrintHakushi.Click += new EventHandler(this.menuPrintHakushi_Click);
+            // menuPrintOCR
+            this.menuPrintOCR.Name = "menuPrintOCR";
+            this.menuPrintOCR.Text = "OCR印刷(&O)...";
+            this.menuPrintOCR.Click += new EventHandler(this.menuPrintOCR_Click);
             // menuTool
             this.menuTool.DropDownItems.AddRange(new ToolStripItem[] { this.menuToolNameEdit, this.menuToolOption });
             this.menuTool.Name = "menuTool";
