@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Lambda.Print
 
         /// <summary>
         /// 頁の計画。プレビューは全頁を 1 部 (控えの印は TargetFlags の最初のもの)、
-        /// 印刷は控えごとに、その控えを印刷する描画クラスの範囲内の頁。
+        /// 印刷は控えごとに、その控えを印刷する描画クラスの範囲内の頁 (控えの指定のない描画クラス、例えば印字位置のテスト印刷は 1 部)。
         /// </summary>
         private List<PlannedPage> BuildPlan(bool print_)
         {
@@ -186,7 +186,7 @@ namespace Hand.Fendevio.Lambda.Print
                     for (int p = 1; p <= dc.MaxPageNo; p++)
                     {
                         docPage++;
-                        if (docPage >= from && docPage <= to && (!print_ || (dc.TargetFlags & copy) != 0))
+                        if (docPage >= from && docPage <= to && (!print_ || (dc.TargetFlags & copy) != 0 || (dc.TargetFlags == 0 && copy == CopyBits[0])))
                         {
                             pages.Add(new PlannedPage { Draw = dc, PageNo = p, Copy = mark });
                         }
