@@ -131,22 +131,21 @@ namespace Hand.Fendevio.Uchi31
             {
                 return null;
             }
-            FormMDIBase form = (FormMDIBase)Array.Find(this.MdiChildren, child => child.GetType() == type);
-            if (form != null)
+            foreach (Form child in this.MdiChildren)
             {
-                form.Activate();
+                if (child.GetType() == type)
+                {
+                    child.Activate();
+                    (child as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
+                    return (FormMDIBase)child;
+                }
             }
-            else
-            {
-                form = (FormMDIBase)Activator.CreateInstance(type, this.D);
-                form.Text = gaik ? "法人事業概況説明書" : text_;
-                form.MdiParent = this;
-                form.Show();
-            }
-            if (gaik)
-            {
-                ((Table_GGAIKY)form).MoveIndex(id_);
-            }
+            FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, this.D);
+            form.Text = gaik ? "法人事業概況説明書" : text_;
+            form.MdiParent = this;
+            form.Show();
+            // 法人事業概況説明書は選んだ欄 (GGAIKY そのものは最初の欄) へ。
+            (form as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
             return form;
         }
 
@@ -286,6 +285,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuHelpVersion.Click += new EventHandler(this.menuHelpVersion_Click);
             // treeView1
             this.treeView1.Dock = DockStyle.Left;
+            this.treeView1.HideSelection = false;
             this.treeView1.Name = "treeView1";
             this.treeView1.Width = 240;
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
