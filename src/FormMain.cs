@@ -262,7 +262,7 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileDelete.Click += new EventHandler(this.menuFileDelete_Click);
             // menuFileKaikeiImport
             this.menuFileKaikeiImport.Name = "menuFileKaikeiImport";
-            this.menuFileKaikeiImport.Text = "会計データ取込(&K)...";
+            this.menuFileKaikeiImport.Text = "会計データ取込(&M)...";
             this.menuFileKaikeiImport.Click += new EventHandler(this.menuFileKaikeiImport_Click);
             // menuFileConvert
             this.menuFileConvert.Name = "menuFileConvert";
