@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Uchi31
 {
@@ -48,6 +49,56 @@ namespace Hand.Fendevio.Uchi31
         private void menuEdit_DropDownOpening(object sender, EventArgs e)
         {
             this.menuEditSort.Enabled = this.GetActiveUchiwakeId() != null;
+            this.ChangeRowEditMenu();
+        }
+
+        /// <summary>
+        /// 子画面が前に出たら、その画面の行の編集の変化を受けるようにし、行の編集のメニューを合わせる。
+        /// </summary>
+        private void FormMain_MdiChildActivate(object sender, EventArgs e)
+        {
+            FormMDIBase child = this.ActiveMdiChild as FormMDIBase;
+            if (child != null)
+            {
+                child.RowEditStateChanged -= this.Child_RowEditStateChanged;
+                child.RowEditStateChanged += this.Child_RowEditStateChanged;
+            }
+            this.ChangeRowEditMenu();
+        }
+
+        private void Child_RowEditStateChanged(object sender, EventArgs e)
+        {
+            if (sender == this.ActiveMdiChild)
+            {
+                this.ChangeRowEditMenu();
+            }
+        }
+
+        /// <summary>
+        /// 行の挿入・削除・上の行と入れ替えを、前にある子画面の入力中の行でできるものだけ使えるようにする。
+        /// </summary>
+        private void ChangeRowEditMenu()
+        {
+            FormMDIBase child = this.ActiveMdiChild as FormMDIBase;
+            RowEditState state = child != null ? child.GetRowEditState() : new RowEditState();
+            this.menuEditInsertRow.Enabled = state.IsInsert;
+            this.menuEditDeleteRow.Enabled = state.IsDelete;
+            this.menuEditMoveRowUp.Enabled = state.IsTop;
+        }
+
+        private void menuEditInsertRow_Click(object sender, EventArgs e)
+        {
+            (this.ActiveMdiChild as FormMDIBase)?.InsertRow();
+        }
+
+        private void menuEditDeleteRow_Click(object sender, EventArgs e)
+        {
+            (this.ActiveMdiChild as FormMDIBase)?.DeleteRow();
+        }
+
+        private void menuEditMoveRowUp_Click(object sender, EventArgs e)
+        {
+            (this.ActiveMdiChild as FormMDIBase)?.MoveRowUp();
         }
 
         /// <summary>

@@ -42,6 +42,14 @@ namespace Hand.Fendevio.Uchi31
 
         private ToolStripMenuItem menuEdit;
 
+        private ToolStripMenuItem menuEditInsertRow;
+
+        private ToolStripMenuItem menuEditDeleteRow;
+
+        private ToolStripMenuItem menuEditMoveRowUp;
+
+        private ToolStripSeparator menuEditSeparator1;
+
         private ToolStripMenuItem menuEditSort;
         private ToolStripMenuItem menuPrint;
 
@@ -219,6 +227,10 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileSeparatorText = new ToolStripSeparator();
             this.menuFileExit = new ToolStripMenuItem();
             this.menuEdit = new ToolStripMenuItem();
+            this.menuEditInsertRow = new ToolStripMenuItem();
+            this.menuEditDeleteRow = new ToolStripMenuItem();
+            this.menuEditMoveRowUp = new ToolStripMenuItem();
+            this.menuEditSeparator1 = new ToolStripSeparator();
             this.menuEditSort = new ToolStripMenuItem();
             this.menuPrint = new ToolStripMenuItem();
             this.menuPrintPreview = new ToolStripMenuItem();
@@ -287,10 +299,27 @@ namespace Hand.Fendevio.Uchi31
             this.menuFileExit.Text = "終了(&X)";
             this.menuFileExit.Click += new EventHandler(this.menuFileExit_Click);
             // menuEdit
-            this.menuEdit.DropDownItems.AddRange(new ToolStripItem[] { this.menuEditSort });
+            this.menuEdit.DropDownItems.AddRange(new ToolStripItem[] { this.menuEditInsertRow, this.menuEditDeleteRow, this.menuEditMoveRowUp, this.menuEditSeparator1, this.menuEditSort });
             this.menuEdit.Name = "menuEdit";
             this.menuEdit.Text = "編集(&E)";
             this.menuEdit.DropDownOpening += new EventHandler(this.menuEdit_DropDownOpening);
+            // menuEditInsertRow
+            this.menuEditInsertRow.Enabled = false;
+            this.menuEditInsertRow.Name = "menuEditInsertRow";
+            this.menuEditInsertRow.Text = "行の挿入(&I)";
+            this.menuEditInsertRow.Click += new EventHandler(this.menuEditInsertRow_Click);
+            // menuEditDeleteRow
+            this.menuEditDeleteRow.Enabled = false;
+            this.menuEditDeleteRow.Name = "menuEditDeleteRow";
+            this.menuEditDeleteRow.Text = "行の削除(&D)";
+            this.menuEditDeleteRow.Click += new EventHandler(this.menuEditDeleteRow_Click);
+            // menuEditMoveRowUp
+            this.menuEditMoveRowUp.Enabled = false;
+            this.menuEditMoveRowUp.Name = "menuEditMoveRowUp";
+            this.menuEditMoveRowUp.Text = "上の行と入れ替え(&U)";
+            this.menuEditMoveRowUp.Click += new EventHandler(this.menuEditMoveRowUp_Click);
+            // menuEditSeparator1
+            this.menuEditSeparator1.Name = "menuEditSeparator1";
             // menuEditSort
             this.menuEditSort.Name = "menuEditSort";
             this.menuEditSort.Text = "並べ替え(&S)...";
@@ -358,6 +387,7 @@ namespace Hand.Fendevio.Uchi31
             this.Name = "FormMain";
             this.Text = Program.PRODUCTNAME;
             this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
+            this.MdiChildActivate += new EventHandler(this.FormMain_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

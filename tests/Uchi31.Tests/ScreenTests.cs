@@ -55,6 +55,17 @@ namespace Uchi31.Tests
             form_.MdiParent.Close();
         }
 
+        /// <summary>編集メニューの行の挿入・削除・上の行と入れ替えのうち使えるもの ("IDU" の文字で)。</summary>
+        private static string Offered(FormMDIBase form_)
+        {
+            return (Item(form_, "menuEditInsertRow").Enabled ? "I" : "") + (Item(form_, "menuEditDeleteRow").Enabled ? "D" : "") + (Item(form_, "menuEditMoveRowUp").Enabled ? "U" : "");
+        }
+
+        private static ToolStripMenuItem Item(FormMDIBase form_, string name_)
+        {
+            return (ToolStripMenuItem)((ToolStripMenuItem)form_.MdiParent.MainMenuStrip.Items["menuEdit"]).DropDownItems[name_];
+        }
+
         [Fact]
         public void Uyokin_TypedRowsReachTheDataAndTheTotal_AndANewBankReachesListData()
         {
@@ -72,6 +83,63 @@ namespace Uchi31.Tests
                 Assert.Equal(0m, Row(form, "UYOKIN1", 2)["C8"]);
                 Assert.Equal(1750000m, form.D["UYOKIN_T_1_1_1"].C);
                 Assert.Single(form.D.T.Tables["ListData"].Select("FieldNo = 'UYOKIN_D_1_C4' AND DispData = 'みずほ銀行'"));
+            }
+            finally
+            {
+                Close(form);
+            }
+        }
+
+        [Fact]
+        public void Uyokin_RowCommandsOfTheEditMenu_DeleteInsertAndMoveUpKeepTheOrderAndTheTotal()
+        {
+            FormMDIBase form = Open("UYOKIN");
+            try
+            {
+                Type(form, "UYOKIN_D_1_C4", 0, "A銀行");
+                Type(form, "UYOKIN_D_1_C8", 0, "100");
+                Type(form, "UYOKIN_D_1_C4", 1, "B銀行");
+                Type(form, "UYOKIN_D_1_C8", 1, "20");
+                Type(form, "UYOKIN_D_1_C4", 2, "C銀行");
+                Type(form, "UYOKIN_D_1_C8", 2, "3");
+                form.MoveFieldNo("UYOKIN_D_1_C8", 1);
+                Item(form, "menuEditDeleteRow").PerformClick();
+                Assert.Equal(103m, form.D["UYOKIN_T_1_1_1"].C);
+
+                form.MoveFieldNo("UYOKIN_D_1_C4", 0);
+                Assert.Equal("ID", Offered(form));
+                Item(form, "menuEditInsertRow").PerformClick();
+                Type(form, "UYOKIN_D_1_C4", 0, "D銀行");
+                Type(form, "UYOKIN_D_1_C8", 0, "4000");
+                form.MoveFieldNo("UYOKIN_D_1_C4", 2);
+                Item(form, "menuEditMoveRowUp").PerformClick();
+
+                DataRow[] rows = form.D.T.Tables["UYOKIN1"].Select("", "VIEWIDX");
+                Assert.Equal("D銀行/C銀行/A銀行/", string.Join("/", rows.Take(4).Select(r => r["C4"])));
+                Assert.Equal(Enumerable.Range(1, rows.Length), rows.Select(r => (int)r["VIEWIDX"]));
+                Assert.Equal(4103m, form.D["UYOKIN_T_1_1_1"].C);
+                Assert.Equal(1, form.GetActiveRowIndex());
+            }
+            finally
+            {
+                Close(form);
+            }
+        }
+
+        [Fact]
+        public void Gsoka2_TheOfficerListOffersTheRowCommandsItsStateSays_AndTheSingleFieldsNone()
+        {
+            FormMDIBase form = Open("GSOKA2");
+            try
+            {
+                form.MoveFieldNo("GSOKA1_D_1_C1", 0);
+                Assert.Equal("", Offered(form));
+                form.MoveFieldNo("GSOKA1_D_1_C3", 1);
+                Assert.Equal("ID", Offered(form));
+                form.MoveFieldNo("GSOKA1_D_1_C3", 2);
+                Assert.Equal("IDU", Offered(form));
+                form.MoveFieldNo("GSOKA1_T_10_1_1");
+                Assert.Equal("", Offered(form));
             }
             finally
             {

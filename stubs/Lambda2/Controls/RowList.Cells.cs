@@ -151,7 +151,7 @@ namespace Hand.Fendevio.Lambda.Controls
             return true;
         }
 
-        /// <summary>セルに入ったことを画面に知らせる (FormMDIBase_EnterCell)。ほかの行・一覧のエディタは隠す。</summary>
+        /// <summary>セルに入ったことを画面に知らせる (FormMDIBase_EnterCell、できる行の編集の変化)。ほかの行・一覧のエディタは隠す。</summary>
         private void CellEntered()
         {
             if (this.Mdi != null)
@@ -161,6 +161,7 @@ namespace Hand.Fendevio.Lambda.Controls
                     other.HideEditor();
                 }
                 this.Mdi.FormMDIBase_EnterCell(this);
+                this.Mdi.OnRowEditStateChanged();
             }
         }
 

@@ -334,6 +334,40 @@ namespace Hand.Fendevio.Lambda.Controls
             this.Invalidate(true);
         }
 
+        /// <summary>row_ 行目の前に空行を挿入する (VIEWIDX は振り直してから row_ 行目以降を 1 つずらす)。</summary>
+        internal void InsertRow(int row_)
+        {
+            DataTable table = this.DataRows[row_].Table;
+            Utility.ResetVIEWIDX(table, "VIEWIDX");
+            int at = (int)this.DataRows[row_]["VIEWIDX"];
+            foreach (DataRow r in this.DataRows.Skip(row_))
+            {
+                r["VIEWIDX"] = (int)r["VIEWIDX"] + 1;
+            }
+            DataRow row = table.NewRow();
+            row["VIEWIDX"] = at;
+            table.Rows.Add(row);
+        }
+
+        /// <summary>row_ 行目を削除し、VIEWIDX を振り直す。</summary>
+        internal void DeleteRow(int row_)
+        {
+            DataTable table = this.DataRows[row_].Table;
+            table.Rows.Remove(this.DataRows[row_]);
+            Utility.ResetVIEWIDX(table, "VIEWIDX");
+        }
+
+        /// <summary>row_ 行目と上の行の VIEWIDX を (振り直してから) 入れ替える。</summary>
+        internal void SwapUpRow(int row_)
+        {
+            DataRow upper = this.DataRows[row_ - 1];
+            DataRow lower = this.DataRows[row_];
+            Utility.ResetVIEWIDX(lower.Table, "VIEWIDX");
+            object at = upper["VIEWIDX"];
+            upper["VIEWIDX"] = lower["VIEWIDX"];
+            lower["VIEWIDX"] = at;
+        }
+
         /// <summary>明細がスクロールした。</summary>
         internal void Scrolled()
         {

@@ -27,10 +27,16 @@ namespace Hand.Fendevio.Lambda.Controls
     }
 
     /// <summary>
-    /// 明細行の編集 (行の移動など) ができるか。
+    /// 明細行の編集 (行の挿入・削除・上の行との入れ替え) ができるか。
     /// </summary>
     public class RowEditState
     {
+        /// <summary>前に空行を挿入できる</summary>
+        public bool IsInsert { get; set; }
+
+        /// <summary>削除できる</summary>
+        public bool IsDelete { get; set; }
+
         /// <summary>上の行と入れ替えられる</summary>
         public bool IsTop { get; set; }
     }
