@@ -103,7 +103,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>マニュアル (PDF)。空ならプログラムのフォルダの Uchi31.pdf。</summary>
         public string HelpFile { get; set; }
 
-        /// <summary>PDF を開くコマンド ({0} ファイル, {1} ページ)。空ならシステムの既定の表示。</summary>
+        /// <summary>PDF を開くコマンド ({0} ファイル, {1} ページ)。空ならシステムの既定の表示 (Linux では xdg-open)。</summary>
         public string HelpViewer { get; set; }
 
         public UchiwakeSetting UchiwakeSetting { get; set; }

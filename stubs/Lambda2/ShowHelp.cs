@@ -1,7 +1,9 @@
 // Stand-in for the Lambda2 framework: opens the PDF manual named in the settings at a page.
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -28,13 +30,48 @@ namespace Hand.Fendevio.Lambda
                     string.Empty, "ShowHelp");
                 return;
             }
-            if (string.IsNullOrEmpty(setting.HelpViewer))
+            // Mono は文書を xdg-open に渡さない: Linux では既定の表示も xdg-open で開く
+            string viewer = string.IsNullOrEmpty(setting.HelpViewer) && Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open {0}" : setting.HelpViewer;
+            Process process;
+            try
             {
-                Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
+                if (string.IsNullOrEmpty(viewer))
+                {
+                    process = Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
+                }
+                else
+                {
+                    string[] command = string.Format(viewer, "\"" + file + "\"", page_).Split(new[] { ' ' }, 2);
+                    process = Process.Start(command[0], command.Length > 1 ? command[1] : string.Empty);
+                }
+            }
+            catch (Win32Exception e)
+            {
+                NoViewer(file, e.Message);
                 return;
             }
-            string[] command = string.Format(setting.HelpViewer, "\"" + file + "\"", page_).Split(new[] { ' ' }, 2);
-            Process.Start(command[0], command.Length > 1 ? command[1] : string.Empty);
+            if (process != null)
+            {
+                // 表示できるプログラムがないと xdg-open は 0 以外で終わる
+                process.SynchronizingObject = Form.ActiveForm;
+                process.Exited += (s, e) =>
+                {
+                    if (process.ExitCode != 0)
+                    {
+                        NoViewer(file, "exit code " + process.ExitCode);
+                    }
+                };
+                process.EnableRaisingEvents = true;
+            }
+        }
+
+        /// <summary>表示するプログラムを起動できないことを知らせる。</summary>
+        private static void NoViewer(string file_, string detail_)
+        {
+            Hand.Fendevio.FendevioCommon2.MessageManager.SimpleMessageShow("ヘルプ",
+                "マニュアルを表示するプログラムを起動できません。" + Environment.NewLine
+                + "PDF ビューアと xdg-utils をインストールするか、環境設定の「表示コマンド」を設定してください。" + Environment.NewLine + file_,
+                detail_, "ShowHelp");
         }
     }
 }
