@@ -71,17 +71,22 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public class Setting
     {
+        private string workDirectory;
+
         public Setting()
         {
-            this.WorkDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Uchi31Data");
             this.IsTooltipShow = true;
             this.HelpFile = string.Empty;
             this.HelpViewer = string.Empty;
             this.UchiwakeSetting = new UchiwakeSetting();
         }
 
-        /// <summary>データの作業フォルダ</summary>
-        public string WorkDirectory { get; set; }
+        /// <summary>データの作業フォルダ。空なら既定の ~/Uchi31Data。</summary>
+        public string WorkDirectory
+        {
+            get { return string.IsNullOrWhiteSpace(this.workDirectory) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Uchi31Data") : this.workDirectory; }
+            set { this.workDirectory = value; }
+        }
 
         /// <summary>旧バージョンのデータの作業フォルダ</summary>
         public string OldWorkDirectory { get; set; }

@@ -155,5 +155,17 @@ namespace Uchi31.Tests
             ConfigManager.ConfigFile = Path.Combine(this.dir, "Setting.xml");
             Assert.Equal(work, ConfigManager.GetInstance().Setting.WorkDirectory);
         }
+
+        [Fact]
+        public void AWorkFolderLeftEmptyInTheSettingsDialogIsTheDefaultOne()
+        {
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.textWorkDirectory.Text = string.Empty;
+                form.buttonOK_Click(null, EventArgs.Empty);
+            }
+            ConfigManager.ConfigFile = Path.Combine(this.dir, "Setting.xml");
+            Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Uchi31Data"), ConfigManager.GetInstance().Setting.WorkDirectory);
+        }
     }
 }
