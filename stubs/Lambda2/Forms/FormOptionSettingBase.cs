@@ -58,7 +58,13 @@ namespace Hand.Fendevio.Lambda
         protected internal void buttonOK_Click(object sender, EventArgs e)
         {
             Setting s = ConfigManager.GetInstance().Setting;
+            string work = s.WorkDirectory;
             s.WorkDirectory = this.textWorkDirectory.Text.Trim();
+            if (s.WorkDirectory != work)
+            {
+                // データを開く画面は新しい作業フォルダから
+                s.SelectDirectory = null;
+            }
             s.OldWorkDirectory = this.textOldWorkDirectory.Text.Trim();
             s.IsTooltipShow = this.checkTooltip.Checked;
             s.TextEncoding = this.comboTextEncoding.SelectedIndex;
