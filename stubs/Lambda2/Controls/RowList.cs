@@ -443,6 +443,13 @@ namespace Hand.Fendevio.Lambda.Controls
             this.Activate(this.FooterCells.FirstOrDefault(c => c != null && c.Bounds.Contains(p)), this.CurrentRowNum);
         }
 
+        /// <summary>一覧がフォーカスを受けたら (画面を前に出したとき)、入力中のセルに渡す。</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            this.Activate(this.ActiveCell, this.CurrentRowNum);
+        }
+
         internal void PaintFixed(Graphics g_, IEnumerable<FixedCell> cells_, int top_, Color back_)
         {
             foreach (FixedCell cell in cells_.Where(c => c != null && c.Bounds.Width > 0 && c.Bounds.Height > 0))
