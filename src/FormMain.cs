@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
@@ -102,7 +103,8 @@ namespace Hand.Fendevio.Uchi31
             TreeNode uchi = new TreeNode("内訳書") { Name = "UCHI" };
             TreeNode gaiky = new TreeNode("概況書") { Name = "GAIKY" };
             Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode> { { "UCHI", uchi }, { "GAIKY", gaiky } };
-            DataRow[] rows = this.D.T.Tables["MainMenu"].Select("", "SORT");
+            // 電子申告 (DKIHON) には画面がないのでツリーに出さない
+            DataRow[] rows = this.D.T.Tables["MainMenu"].Select("KUBUN <> 'DENSHI'", "SORT");
             foreach (DataRow row in rows)
             {
                 TreeNode node = new TreeNode(row["MEI"].ToString()) { Name = row["ID"] + "_" + row["KUBUN"], Tag = row["ID"].ToString() };
@@ -137,6 +139,11 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         public FormMDIBase OpenChild(string id_, string text_)
         {
+            // 法人事業概況説明書の表面 (GAIKY0)・裏面 (GAIKY1) はその最初の欄。
+            if (id_ == "GAIKY0" || id_ == "GAIKY1")
+            {
+                id_ = this.D.T.Tables["MainMenu"].Select("", "SORT").First(r => r["PARENT_ID"].ToString() == id_)["ID"].ToString();
+            }
             // 法人事業概況説明書の欄 (GAIK00…GAIK19) は Table_GGAIKY を開いてその欄へ移る。
             bool gaik = System.Text.RegularExpressions.Regex.IsMatch(id_, "^GAIK[0-9]{2}$");
             Type type = typeof(FormMain).Assembly.GetType(typeof(FormMain).Namespace + ".Table_" + (gaik ? "GGAIKY" : id_));
