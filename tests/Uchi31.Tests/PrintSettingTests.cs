@@ -209,6 +209,9 @@ namespace Uchi31.Tests
             {
                 d.T.Tables["GKOGAI1"].Rows[i]["C4"] = "株主" + i;
             }
+            d["GCOMPU_T_4_5_1"].S = "5";
+            d["GRENKE_T_6_2_1"].S = "100";
+            d["GRENKE_T_6_2_6"].S = "20";
             HandDocument doc = Document("GSOKA3", d);
             Assert.Equal(new[] { "GSOKA3", "GSOKA3_1", "GKOGA4", "GCOMP3", "GKAIG4", "GRENK2" }, doc.DrawClassList.Select(dc => dc.ID).ToArray());
             List<List<OutRecClass>> pages = Pages(doc);
@@ -220,6 +223,9 @@ namespace Uchi31.Tests
             // 大株主は 1 頁 7 人
             Assert.Equal(7, Texts(pages[2], "GKOGAI_D_1_C4").Length);
             Assert.Equal(new[] { "株主7" }, Texts(pages[3], "GKOGAI_D_1_C4"));
+            // 共通の年、連結の計 (1～6 の合計) がそれぞれの頁に
+            Assert.Equal(new[] { "5" }, Texts(pages[4], "GCOMPU_T_4_5_1"));
+            Assert.Equal(new[] { "120" }, Texts(pages[6], "GRENKE_T_6_2_7"));
 
             d["KKIHON_T_1_1_20"].S = "1";
             d["KKIHON_T_1_1_16"].S = "0";
