@@ -79,6 +79,13 @@ namespace Uchi31.Tests
                 // MoveIndex from the tree on the open sheet; the second half begins after GAIK11.
                 ((FormMain)form.MdiParent).OpenChild("GAIK11", "");
                 AssertSection(form, "GAIK11", "row9");
+                // 裏面 and 表面 move to the first section of their half; 電子申告 has no screen and no node.
+                ((FormMain)form.MdiParent).OpenChild("GAIKY1", "");
+                AssertSection(form, "GAIK12", "row10");
+                ((FormMain)form.MdiParent).OpenChild("GAIKY0", "");
+                AssertSection(form, "GAIK00", "row1");
+                Assert.Empty(form.MdiParent.Controls.OfType<TreeView>().Single().Nodes.Find("DKIHON_DENSHI", true));
+                ((FormMain)form.MdiParent).OpenChild("GAIK11", "");
                 Assert.InRange(form.Row.Top, -2, 2);
                 PressOnForm(Editor(form), Keys.PageDown);
                 AssertSection(form, "GAIK12", "row10");

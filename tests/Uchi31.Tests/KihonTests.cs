@@ -144,6 +144,91 @@ namespace Uchi31.Tests
             }
         }
 
+        [Fact]
+        public void Gcomp2_CopiesEraNumbersAndCheckedNumbersFollowTheInput_AndAreSaved()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                main.D["KKIHON_T_1_1_13"].S = "1";
+                main.D["KKIHON_T_1_1_12"].S = "株式会社テスト商事";
+                main.D["GSOKA1_T_2_1_4"].S = "03";
+                FormMDIBase form = main.OpenChild("GCOMP2", "共通");
+                Assert.Equal(new[] { "株式会社テスト商事", "03" }, new[] { form.D["GCOMPU_T_2_1_1"].S, form.D["GCOMPU_T_2_1_4"].S });
+                Type(form, "GCOMPU_T_4_4_1", "令和");
+                Type(form, "GCOMPU_T_4_5_1", "5");
+                // (11) の 1 と 3 (laCheckBox10・12)
+                Find<laCheckBox>(form, "laCheckBox10").Checked = true;
+                Find<laCheckBox>(form, "laCheckBox12").Checked = true;
+
+                DataManager loaded = SaveAndLoad(form.D);
+                Assert.Equal(Utility.GengoNo("令和"), loaded["GCOMPU_T_4_8_1"].I);
+                Assert.Equal("5", loaded["GCOMPU_T_4_5_1"].S);
+                Assert.Equal("1,3", loaded["GCOMPU_T_11_4_1"].S);
+            }
+            finally
+            {
+                main.D.Modified = false;
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void Ggaik2_RatioIsCutToThreePlaces_AndTheScreenClosesForADomesticCompany()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                main.D["KKIHON_T_1_1_13"].S = "1";
+                main.D["KKIHON_T_1_1_14"].S = "1";
+                main.ChangeGaikyoshoRdo();
+                Assert.Contains("GGAIK2", GaikyoNodes(main));
+                FormMDIBase form = main.OpenChild("GGAIK2", "附記");
+                Type(form, "GGAIKO_T_3_2_1", "12.3456");
+                Find<laCheckBox>(form, "laCheckBox2").Checked = true;
+                DataManager loaded = SaveAndLoad(form.D);
+                Assert.Equal("12.345", loaded["GGAIKO_T_3_2_1"].S);
+                Assert.Equal("1", loaded["GGAIKO_T_7_4_2"].S);
+
+                Find<laRadioButton>(main.OpenChild("KKIHON", "基本情報"), "lrdoHojinNaikoku").Checked = true;
+                Assert.True(form.IsDisposed);
+                Assert.DoesNotContain("GGAIK2", GaikyoNodes(main));
+            }
+            finally
+            {
+                main.D.Modified = false;
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void Grenke_RowTotalsFollowTheInput_AndAreSaved()
+        {
+            FormMain main = TestData.NewMain();
+            main.Show();
+            try
+            {
+                main.D["KKIHON_T_1_1_13"].S = "1";
+                main.D["KKIHON_T_1_1_16"].S = "1";
+                FormMDIBase form = main.OpenChild("GRENKE", "連結");
+                Type(form, "GRENKE_T_6_2_1", "1,000");
+                Type(form, "GRENKE_T_6_2_6", "250");
+                Type(form, "GRENKE_T_6_5_3", "40");
+                Assert.Equal("GRENKE_T_6_5_4", ((laTextBox)Editor(form)).Cell.FieldName);
+
+                DataManager loaded = SaveAndLoad(form.D);
+                Assert.Equal(1250m, loaded["GRENKE_T_6_2_7"].C);
+                Assert.Equal(40m, loaded["GRENKE_T_6_5_7"].C);
+            }
+            finally
+            {
+                main.D.Modified = false;
+                main.Close();
+            }
+        }
+
         [Theory]
         [InlineData("GKOGA2", "大阪府大阪市北区梅田一丁目有限会社サンプル")]
         [InlineData("GKOGA3", "大阪府大阪市北区梅田一丁目有限|会社サンプル商店")]
