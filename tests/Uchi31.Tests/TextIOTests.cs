@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Uchi31;
+using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
 namespace Uchi31.Tests
@@ -159,6 +160,29 @@ namespace Uchi31.Tests
             Assert.Equal("商品", target.D["GGAIKY_T_39_2_1"].S);
             Assert.Equal(source.D["GGAIKY_T_39_2_14"].C, target.D["GGAIKY_T_39_2_14"].C);
             Assert.Equal(2000m, target.D["GGAIKY_T_39_2_14"].C);
+        }
+
+        [Fact]
+        public void SelectAll_TicksTheStatementsWithRows_And役員給与等OnlyOnceASingleFieldIsTyped()
+        {
+            // 新規データは各帳票の設定 (<ID>_T_0_*) を持ち、計算が合計を 0 で書く: どちらも入力ではない。
+            FormMain main = new FormMain(Program.NewData());
+            Fill(main.D, "UYATIN1", new object[] { "C4", "家賃", "C17", 1000m });
+            Fill(main.D, "UHOKA11", new object[] { "C4", "科目", "C6", 30000m });
+            CalculateMain.AllExecute(main.D, EventArgs.Empty);
+            using (FormTextIO form = new FormTextIO(main, FormTextIO.TextIO.出力, main.D, main.D.MessageMan, main.Calc))
+            {
+                UltraTabControl tabs = Get<UltraTabControl>(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs[1];
+                string[] ids = { "UURIAG", "UHOUSY", "UYATIN", "UHOKA1", "UHOKA2" };
+                Call(form, "buttonAllSelect_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { "UYATIN", "UHOKA1" }, ids.Where(id => Get<CheckBox>(form, "check_" + id).Checked).ToArray());
+
+                main.D["UHOUSY_T_2_1_1"].S = "5";
+                form.IsSelect[1] = false;
+                Call(form, "buttonAllSelect_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { "UHOUSY", "UYATIN", "UHOKA1" }, ids.Where(id => Get<CheckBox>(form, "check_" + id).Checked).ToArray());
+            }
         }
 
         [Fact]

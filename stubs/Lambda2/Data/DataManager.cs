@@ -184,10 +184,28 @@ namespace Hand.Fendevio.Lambda
             return table != null && table.Rows.Cast<DataRow>().Any(r => !IsBlankRow(r));
         }
 
-        /// <summary>帳票の単一項目に値があるか。</summary>
+        /// <summary>
+        /// 帳票の単一項目に入力 (利用者か取込みが入れた値) があるか。設定 (&lt;ID&gt;_T_0_*) と 0 の金額・合計は入力でない。
+        /// attr_ (null 可) には入力のある項目の名前と属性を入れる。
+        /// </summary>
         public bool IsExistHashData(string formId_, Dictionary<string, string> attr_)
         {
-            return this.items.Any(p => p.Key.StartsWith(formId_ + "_", StringComparison.Ordinal) && p.Value.S != string.Empty);
+            decimal d;
+            bool exist = false;
+            foreach (KeyValuePair<string, DataItem> p in this.items)
+            {
+                if (p.Key.StartsWith(formId_ + "_", StringComparison.Ordinal) && !p.Key.StartsWith(formId_ + "_T_0_", StringComparison.Ordinal)
+                    && p.Value.S != string.Empty
+                    && !(decimal.TryParse(p.Value.S, NumberStyles.Number, CultureInfo.InvariantCulture, out d) && d == 0m))
+                {
+                    exist = true;
+                    if (attr_ != null)
+                    {
+                        attr_[p.Key] = p.Value.A.ToString();
+                    }
+                }
+            }
+            return exist;
         }
 
         /// <summary>C 列がすべて既定値の行は空行。</summary>
