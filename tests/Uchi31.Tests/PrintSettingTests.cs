@@ -281,6 +281,29 @@ namespace Uchi31.Tests
         }
 
         [Fact]
+        public void BlankPaperSelectAll_TicksAnOverviewPageOnlyWhenItsOwnFieldsOrRowsHoldInput()
+        {
+            Action<PrintHakushiDialog> all = dlg => Field<Button>(dlg, "buttonAllSelect").PerformClick();
+            string[][] names;
+
+            // 会社事業概況書: 計算が基本情報と総括表から写す項目 (法人名・納税地) は、写した先の帳票の入力でない
+            DataManager d = TestData.NewData();
+            d["KKIHON_T_1_1_13"].S = "1";
+            d["KKIHON_T_1_1_20"].S = "0";
+            d["KKIHON_T_1_1_12"].S = "株式会社見本";
+            Assert.Empty(Hakushi(d, all, out names)[1]);
+            d["GSOKA1_T_2_1_2"].S = "東京都";
+            d.CreateInitDBRows("GKOGAI1", 1);
+            d.T.Tables["GKOGAI1"].Rows[0]["C4"] = "甲";
+            Assert.Equal(new[] { "GSOKA3", "GKOGA4" }, Hakushi(d, all, out names)[1].Select(dc => dc.ID).ToArray());
+
+            // 法人事業概況説明書: 表面と裏面は一つの帳票の項目を分けて印刷する (裏面だけの入力は裏面の提出用・控用だけ)
+            d["KKIHON_T_1_1_13"].S = "0";
+            d["GGAIKY_T_33_1_1"].S = "5";
+            Assert.Equal(new[] { "GGKYUR", "GGKYUR" }, Hakushi(d, all, out names)[1].Select(dc => dc.ID).ToArray());
+        }
+
+        [Fact]
         public void OcrPrintsTheDataOnlyWithTheEraOfTheChosenFormVersion()
         {
             DataManager d = TestData.NewData();

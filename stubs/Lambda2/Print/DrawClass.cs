@@ -17,6 +17,8 @@ namespace Hand.Fendevio.Lambda.Print
     {
         private readonly PrintLayout layout;
 
+        private readonly string printDataDll;
+
         public DrawClass(string id_, string printDataDll_, DataManager dm_)
             : this(id_, printDataDll_)
         {
@@ -31,6 +33,7 @@ namespace Hand.Fendevio.Lambda.Print
         private DrawClass(string id_, string printDataDll_)
         {
             this.ID = id_;
+            this.printDataDll = printDataDll_;
             this.layout = PrintLayout.Load(printDataDll_, id_);
             this.MaxPageNo = 1;
             this.CurPageNo = 1;
@@ -121,6 +124,23 @@ namespace Hand.Fendevio.Lambda.Print
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// 印刷する入力があるか: 印刷定義の項目 (基本情報 KKIHON_*・X_* と、計算が写す項目を除く) の入力
+        /// (DataManager.IsExistHashData) か、明細の表 (&lt;表名&gt;1) の行 (DataManager.IsExistTableData)。
+        /// どの印刷定義も印刷しない項目の入力は、ID と同じ名前の帳票の印刷定義の入力とする。
+        /// </summary>
+        public bool IsExistInput()
+        {
+            Dictionary<string, string> found = new Dictionary<string, string>();
+            foreach (string form in this.layout.Fields.Select(f => f.FieldName.タグ名).Where(t => t != "KKIHON" && t != "X").Distinct())
+            {
+                this.DataManager.IsExistHashData(form, found);
+            }
+            return found.Keys.Any(k => this.layout.Fields.Any(f => f.FieldName.Equals(k) && !f.IsCopy)
+                    || k.StartsWith(this.ID + "_", StringComparison.Ordinal) && !PrintLayout.LoadAll(this.printDataDll).Any(l => l.Fields.Any(f => f.FieldName.Equals(k))))
+                || this.layout.Tables.Any(t => this.DataManager.IsExistTableData(t.Name + "1"));
         }
 
         /// <summary>true を返すとヘッダを描く。</summary>

@@ -117,7 +117,7 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
-        /// <summary>入力のある帳票の行の列にチェックを付ける。</summary>
+        /// <summary>入力のある帳票 (行の ID の描画クラスが印刷する入力があるもの) の行の列にチェックを付ける。</summary>
         private void SelectInput(params int[] columns_)
         {
             foreach (UltraTab tab in this.tabPrintList.Tabs.Where(t => t.Visible))
@@ -131,8 +131,7 @@ namespace Hand.Fendevio.Lambda.Print
                 {
                     string id = Convert.ToString(row.Cells[8].Value);
                     PrintClass pc = this.LoadPrintClass(id);
-                    bool input = (this.DataManager != null && this.DataManager.IsExistHashData(id, null))
-                        || (pc != null && pc.DrawClasses.Any(dc => dc.DataRows != null && dc.DataRows.Any(r => r != null && r.Length > 0)));
+                    bool input = pc != null && pc.DrawClasses.Any(dc => dc.ID == id && dc.IsExistInput());
                     foreach (int c in columns_)
                     {
                         this.SetChecked(row, c, input);

@@ -17,7 +17,8 @@ namespace Hand.Fendevio.Lambda.Print
     /// x (固定文字: r="x,y,w,h", s 文字の高さ, a L/C/R, st 横の伸縮, 本文が文字),
     /// b (枠: r), l (線: p="x1,y1,x2,y2"), g (表の罫線: r, rows, cols="列幅,…"),
     /// f (項目: n 項目名, k 名前のない項目の種類 D/T/S, t 名前のない明細の表, r は 1 行目の位置, s, a, j 個別判定要素,
-    /// fmt 数値の書式, d 固定桁数, v 値 0,1,… ごとの文字 ("確定;中間"), st, 本文は既定の文字), hd / ft (ヘッダ / フッタ: 本文は {0} 頁, {1} 総頁の書式)。
+    /// fmt 数値の書式, d 固定桁数, v 値 0,1,… ごとの文字 ("確定;中間"), st,
+    /// c="1" 計算が基本情報か他の帳票から写す項目 (入力に数えない), 本文は既定の文字), hd / ft (ヘッダ / フッタ: 本文は {0} 頁, {1} 総頁の書式)。
     /// </summary>
     internal class PrintLayout
     {
@@ -181,6 +182,7 @@ namespace Hand.Fendevio.Lambda.Print
             rec.OutFormat.Items = ((string)e_.Attribute("v"))?.Split(';');
             rec.Table = (string)e_.Attribute("t") ?? (rec.FieldName.タグ名 != string.Empty ? rec.FieldName.タグ名 : layout_.Tables.Select(t => t.Name).FirstOrDefault() ?? layout_.ID);
             rec.IsRow = rec.FieldName._データ種類 == DataKind.Detail && layout_.FindTable(rec.Table) != null;
+            rec.IsCopy = (string)e_.Attribute("c") == "1";
             return rec;
         }
 

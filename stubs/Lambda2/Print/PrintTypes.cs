@@ -192,6 +192,9 @@ namespace Hand.Fendevio.Lambda.Print
         /// <summary>表の行ごとに繰り返すか。</summary>
         internal bool IsRow { get; set; }
 
+        /// <summary>計算が基本情報か他の帳票から写す項目か (入力に数えない)。</summary>
+        internal bool IsCopy { get; set; }
+
         /// <summary>値を読んだ行 (読まなかったときは -1)。</summary>
         internal int DataRecNo { get; set; }
 
