@@ -32,7 +32,7 @@ namespace Uchi31.Tests
         }
 
         /// <summary>A data file of one company and year, as the program saves it.</summary>
-        private string MakeFile(string file, string name, string toEra, int toYy)
+        private string MakeFile(string file, string name, string toEra, int toYy, int toMm = 3)
         {
             DataManager d = TestData.NewData();
             d["X_NOZEISHANM"].S = name;
@@ -42,7 +42,7 @@ namespace Uchi31.Tests
             d["X_JIGYONENDOFROMmm"].I = 4;
             d["X_JIGYONENDOFROMdd"].I = 1;
             d["X_JIGYONENDOTOyy"].I = toYy;
-            d["X_JIGYONENDOTOmm"].I = 3;
+            d["X_JIGYONENDOTOmm"].I = toMm;
             d["X_JIGYONENDOTOdd"].I = 31;
             string path = Path.Combine(this.dir, file + DataManager.EXTENSION);
             d.Save(path);
@@ -121,6 +121,22 @@ namespace Uchi31.Tests
 
                 search.textNendoToMin.Text = "3.4.1";
                 Assert.Throws<FormatException>(() => search.GetFilterItem());
+            }
+        }
+
+        [Fact]
+        public void AClosingMonthTypedIntoTheSearchFilters()
+        {
+            this.MakeFile("a", "株式会社三月", "令和", 4);
+            this.MakeFile("b", "株式会社十二月", "令和", 4, 12);
+            using (FormOpen form = new FormOpen(null))
+            using (FormSearch search = new FormSearch())
+            {
+                form.userControlDataList1.CurrentDirectory = this.dir;
+                search.textDateStartMM.Controls.OfType<TextBox>().Single().Text = "3";
+                search.textDateEndMM.Controls.OfType<TextBox>().Single().Text = "3";
+                form.userControlDataList1.SystemFilter.SetSearch(search.GetFilterItem());
+                Assert.Equal(new[] { "株式会社三月|令和3年04月01日～令和4年03月31日" }, Rows(form.userControlDataList1));
             }
         }
 

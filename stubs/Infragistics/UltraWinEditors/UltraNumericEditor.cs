@@ -6,5 +6,14 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>数値の入力。</summary>
     public class UltraNumericEditor : NumericUpDown
     {
+        /// <summary>
+        /// Mono は書き直した文字列が前と同じだと ChangingText を立てたままにし、次に打たれた文字を入力と数えない (Value に届かない)。
+        /// .NET と同じく書き直しのあとで戻す。
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            this.ChangingText = false;
+        }
     }
 }
