@@ -15,5 +15,12 @@ namespace Infragistics.Win.UltraWinEditors
             base.UpdateEditText();
             this.ChangingText = false;
         }
+
+        /// <summary>入ったときは .NET と同じく文字列を選び、打った数字で置き換える。</summary>
+        protected override void OnEnter(System.EventArgs e)
+        {
+            base.OnEnter(e);
+            this.Select(0, this.Text.Length);
+        }
     }
 }
