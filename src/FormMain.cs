@@ -164,6 +164,12 @@ namespace Hand.Fendevio.Uchi31
                 if (child.GetType() == type)
                 {
                     child.Activate();
+                    // Mono は木にフォーカスがある間に別の画面を前に出しても前の画面を非アクティブにしないので、
+                    // その画面を再び前に出すと Activated も部品の選択も起きない。そのときは最初の部品 (一覧なら入力中のセル) へ。
+                    if (child.ActiveControl == null)
+                    {
+                        child.SelectNextControl(null, true, true, true, true);
+                    }
                     (child as Table_GGAIKY)?.MoveIndex(gaik ? id_ : "GAIK00");
                     return (FormMDIBase)child;
                 }

@@ -91,6 +91,28 @@ namespace Uchi31.Tests
         }
 
         [Fact]
+        public void Tree_BringsAnOpenScreenForwardAgain_WithTheCursorInItsCell()
+        {
+            FormMDIBase yokin = Open("UYOKIN");
+            FormMain main = (FormMain)yokin.MdiParent;
+            try
+            {
+                TreeView tree = main.Controls.OfType<TreeView>().Single();
+                main.OpenChild("UUKETE", "UUKETE");
+                for (int i = 0; i < 6; i++)
+                {
+                    string id = i % 2 == 0 ? "UYOKIN" : "UUKETE";
+                    tree.Focus();
+                    Assert.True(Editor(main.OpenChild(id, id)).Focused, id + " " + i);
+                }
+            }
+            finally
+            {
+                Close(yokin);
+            }
+        }
+
+        [Fact]
         public void Uyokin_RowCommandsOfTheEditMenu_DeleteInsertAndMoveUpKeepTheOrderAndTheTotal()
         {
             FormMDIBase form = Open("UYOKIN");
