@@ -64,9 +64,8 @@ namespace Hand.Fendevio.Uchi31
         {
             get
             {
-                // This relative path is resolved against the current directory, not
-                // Application.StartupPath like the others.
-                FileVersionInfo fileVersion = FileVersionInfo.GetVersionInfo("DenshiMaster2.dll");
+                // This path is resolved against Application.StartupPath like the others.
+                FileVersionInfo fileVersion = FileVersionInfo.GetVersionInfo(Path.Combine(Application.StartupPath, "DenshiMaster2.dll"));
 
                 return fileVersion.ProductVersion;
             }

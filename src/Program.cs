@@ -19,8 +19,6 @@ namespace Hand.Fendevio.Uchi31
         [STAThread]
         private static void Main()
         {
-            // プログラムのフォルダで動かす (インストールしたショートカットの作業フォルダと同じ。DenshiMaster2.dll はここから読む)
-            Environment.CurrentDirectory = Application.StartupPath;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // 起動画面で新規作成か、一覧から開くデータを選ぶ。
