@@ -192,14 +192,14 @@ namespace Hand.Fendevio.Uchi31
                         outrec_.IsPrint = (recno_ >= dr_.Length || (int)dr_[recno_]["C1"] >= 0) ? true : false;   //0以上の行だけ
                         break;
                     case "小計":				//小計
-                        // Subtotal fields print only on rows whose C1 is -1, -2 or -3. This reads
-                        // the row directly and needs recno_ to be inside the table.
-                        outrec_.IsPrint = (dr_[recno_]["C1"].Equals(-1) || dr_[recno_]["C1"].Equals(-2) || dr_[recno_]["C1"].Equals(-3)) ? true : false;
+                        // Subtotal fields print only on rows whose C1 is -1, -2 or -3. Slots past
+                        // the end of the table do not print them.
+                        outrec_.IsPrint = (recno_ < dr_.Length && (dr_[recno_]["C1"].Equals(-1) || dr_[recno_]["C1"].Equals(-2) || dr_[recno_]["C1"].Equals(-3))) ? true : false;
                         break;
                     case "計":					//計
                         // Total fields print only on rows whose C1 is -10 or -20. Rows with -99
                         // print neither here nor as subtotals.
-                        outrec_.IsPrint = (dr_[recno_]["C1"].Equals(-20) || dr_[recno_]["C1"].Equals(-10)) ? true : false;
+                        outrec_.IsPrint = (recno_ < dr_.Length && (dr_[recno_]["C1"].Equals(-20) || dr_[recno_]["C1"].Equals(-10))) ? true : false;
                         break;
                 }
             }
@@ -734,9 +734,8 @@ namespace Hand.Fendevio.Uchi31
                             case -1:
                                 outrec_.Range = new RectangleF(new PointF(20, outrec_.Range.Y), new SizeF(61.5f, 12.7f));
                                 outrec_.Position.Alignment = StringAlignment.Center;
-                                // Font size here uses the Font default unit, unlike the millimetre
-                                // fonts set elsewhere.
-                                outrec_.Font = new Font(outrec_.Font.FontFamily, 3.5f);
+                                // Font size here is in millimetres, like the fonts set elsewhere.
+                                outrec_.Font = new Font(outrec_.Font.FontFamily, 3.5f, FontStyle.Regular, GraphicsUnit.Millimeter);
                                 outrec_.Stretch = 1.0f;
                                 break;
                         }

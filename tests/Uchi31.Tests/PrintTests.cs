@@ -136,6 +136,20 @@ namespace Uchi31.Tests
             List<List<OutRecClass>> pages = Pages(Document("UURIKA", d));
             Assert.Equal(2, pages.Count);
             Assert.Equal(new[] { "未収入金", "未収入金" }, Texts(pages[1], "UURIKA_D_1_C4"));
+
+            // 役員給与等's subtotal label spans the name columns in 3.5 mm type
+            d = TestData.NewData();
+            d.CreateInitDBRows("UHOUSY1", 2);
+            for (int i = 0; i < 2; i++)
+            {
+                d.T.Tables["UHOUSY1"].Rows[i]["C4"] = "取締役";
+                d.T.Tables["UHOUSY1"].Rows[i]["C12"] = 1000m;
+            }
+            d["UHOUSY_T_0_IsSubTotal1"].SS = "1";
+            d["UHOUSY_T_0_FieldName1"].SS = "UHOUSY_D_1_C4";
+            d["UHOUSY_T_0_SubTotalName1"].SS = "(役職名)計";
+            OutRecClass label = Pages(Document("UHOUSY", d))[0].Single(r => r.FieldName.ToString() == "UHOUSY_D_1_C4" && r.Text[0] == "取締役計");
+            Assert.Equal(3.5, label.Font.SizeInPoints * 25.4 / 72, 2);
         }
 
         [Fact]
