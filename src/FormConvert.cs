@@ -105,11 +105,11 @@ namespace Hand.Fendevio.Uchi31 {
             this.ultraToolbarsManager1.MenuSettings.ForceSerialization = true;
             this.ultraToolbarsManager1.ToolbarSettings.ShowToolTips = Infragistics.Win.DefaultableBoolean.True;
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
-            ((Control) this.userControlDataList1).Margin = new Padding(0x24, 0x1d, 0x24, 0x1d);
+            this.userControlDataList1.Margin = new Padding(0x24, 0x1d, 0x24, 0x1d);
             base.userControlDataList1.MultiSelect = true;
-            ((Control) this.userControlDataList1).Size = new Size(0x2f4, 0x260);
-            ((Control) base.userControlFolderTree).Margin = new Padding(0x24, 0x18, 0x24, 0x18);
-            ((Control) base.userControlFolderTree).Size = new Size(0xdf, 0x23e);
+            this.userControlDataList1.Size = new Size(0x2f4, 0x260);
+            base.userControlFolderTree.Margin = new Padding(0x24, 0x18, 0x24, 0x18);
+            base.userControlFolderTree.Size = new Size(0xdf, 0x23e);
             base.AutoScaleMode = AutoScaleMode.Inherit;
             base.ClientSize = new Size(0x3d8, 0x29f);
             base.IsShowOldBanData = true;

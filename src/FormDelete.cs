@@ -54,9 +54,9 @@ namespace Hand.Fendevio.Uchi31 {
             this.ultraToolbarsManager1.ToolbarSettings.ShowToolTips = Infragistics.Win.DefaultableBoolean.True;
             this.ultraToolbarsManager1.ToolClick += new ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             base.userControlDataList1.MultiSelect = true;
-            ((Control) this.userControlDataList1).Size = new Size(0x3d8, 0x25c);
-            ((Control) base.userControlFolderTree).Location = new Point(0, 0x3d);
-            ((Control) base.userControlFolderTree).Size = new Size(0x3d8, 0x25c);
+            this.userControlDataList1.Size = new Size(0x3d8, 0x25c);
+            base.userControlFolderTree.Location = new Point(0, 0x3d);
+            base.userControlFolderTree.Size = new Size(0x3d8, 0x25c);
             base.AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
             base.ClientSize = new Size(0x3d8, 0x299);
             base.Controls.Add(base.userControlFolderTree);

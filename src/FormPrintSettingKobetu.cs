@@ -45,7 +45,7 @@ namespace Hand.Fendevio.Uchi31
             this._printSettings.Add(new UserControlIsSame(this._dm));
 
             // 画面の高さをDPIに対応するための調整に使う
-            decimal RatioForHigh = System.Convert.ToDecimal(this.CreateGraphics().DpiX) / (decimal)96;
+            decimal RatioForHigh = System.Convert.ToDecimal(this.CreateGraphics().DpiX) / 96m;
             // グループボックスのインデックス
             int groupBoxIndex = 0;
 

@@ -231,9 +231,7 @@ namespace Hand.Fendevio.Uchi31
         /// <param name="e"></param>
         private void buttonHelp_Click_1(object sender, EventArgs e)
         {
-            String uid = this.Name;
-
-            UchiHelp.HelpMain(uid, 0);
+            UchiHelp.HelpMain(this.Name, 0);
         }
         private void PrintOCRDialog_KeyDown(object sender, KeyEventArgs e)
         {

@@ -154,15 +154,13 @@ namespace Hand.Fendevio.Uchi31
       if (Gaikyosho.GetGaikyoshoKbn(dm_) == GaikyoShoKbn.会社事業概況書_外国)
       {
         //外国法人事業概況書
-        var gjika = new DrawGGAIK2("GGAIK3", PrintUchiwake.PRINTDATADLL, dm_);
-        drawClasses.Add(gjika);
+        drawClasses.Add(new DrawGGAIK2("GGAIK3", PrintUchiwake.PRINTDATADLL, dm_));
       }
 
       //参考：法人連結事業概況説明書
       if (dm_["KKIHON_T_1_1_16"].I == 1)
       {
-        var gkono = new DrawGRENKE("GRENK2", PrintUchiwake.PRINTDATADLL, dm_);
-        drawClasses.Add(gkono);
+        drawClasses.Add(new DrawGRENKE("GRENK2", PrintUchiwake.PRINTDATADLL, dm_));
       }
 
       DocumentName = "会社事業概況書"; // DBルート値処理仕様

@@ -50,7 +50,7 @@ namespace Hand.Fendevio.Uchi31
                     // Control names do not follow the step order; for example, row20 opens GAIK03
                     // and row12 opens GAIK06. A name not listed here leaves NameSub as it was, but
                     // the tree is still refreshed.
-                    switch (((Control)(sender as Hand.Fendevio.Lambda.Controls.Row)).Name)
+                    switch ((sender as Hand.Fendevio.Lambda.Controls.Row).Name)
                     {
                         case "row1":
                             NameSub = "GAIK00_GAIKY";

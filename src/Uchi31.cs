@@ -420,8 +420,7 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         public static bool ListDeleteClickAfter(DataManager D, string fieldName_, string deleteItem_)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
 
         /// <summary>
@@ -706,8 +705,7 @@ namespace Hand.Fendevio.Uchi31
                 row.BeginEdit();
                 try
                 {
-                    decimal num2 = D["UYOKIN_T_1_1_1"].C + (decimal) row["C8"];
-                    D["UYOKIN_T_1_1_1"].C = num2;
+                    D["UYOKIN_T_1_1_1"].C += (decimal) row["C8"];
                 }
                 catch (Exception exception)
                 {
@@ -772,8 +770,7 @@ namespace Hand.Fendevio.Uchi31
                 row.BeginEdit();
                 try
                 {
-                    decimal num2 = D["UURIKA_T_1_1_1"].C + (decimal) row["C7"];
-                    D["UURIKA_T_1_1_1"].C = num2;
+                    D["UURIKA_T_1_1_1"].C += (decimal) row["C7"];
                 }
                 catch (Exception exception)
                 {
@@ -800,8 +797,7 @@ namespace Hand.Fendevio.Uchi31
                 row.BeginEdit();
                 try
                 {
-                    decimal num2 = D["UKARIB_T_1_1_1"].C + (decimal) row["C8"];
-                    D["UKARIB_T_1_1_1"].C = num2;
+                    D["UKARIB_T_1_1_1"].C += (decimal) row["C8"];
                 }
                 catch (Exception exception)
                 {
@@ -831,10 +827,8 @@ namespace Hand.Fendevio.Uchi31
                 row.BeginEdit();
                 try
                 {
-                    decimal num2 = D["UKASIT_T_1_1_1"].C + (decimal) row["C7"];
-                    D["UKASIT_T_1_1_1"].C = num2;
-                    decimal num3 = D["UKASIT_T_1_1_2"].C + (decimal) row["C8"];
-                    D["UKASIT_T_1_1_2"].C = num3;
+                    D["UKASIT_T_1_1_1"].C += (decimal) row["C7"];
+                    D["UKASIT_T_1_1_2"].C += (decimal) row["C8"];
                 }
                 catch (Exception exception)
                 {
