@@ -323,7 +323,7 @@ namespace Hand.Fendevio.Uchi31
                                 {
                                     // Progress moves up by 3 per table entry whether or not that
                                     // file is read. The FINAL_ID entries jump straight to 100.
-                                    i += 3;
+                                    i += PROGRESS_INCREMENT;
                                     string fullPath = label_Directory.Text + "\\" + table.FileName + GetExtension();
 
                                     if (table.CheckBox.Checked && System.IO.File.Exists(fullPath))
@@ -640,7 +640,7 @@ namespace Hand.Fendevio.Uchi31
 
                                 foreach (TextIOTable table in IOTable)
                                 {
-                                    i += 3;
+                                    i += PROGRESS_INCREMENT;
                                     if (table.CheckBox.Checked)
                                     {
 
