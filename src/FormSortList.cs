@@ -83,16 +83,16 @@ namespace Hand.Fendevio.Uchi31 {
 	            listBox1.SuspendLayout();
 
 	            ArrayList list = new ArrayList();
-	            string selectool = string.Empty;
+	            string selected = string.Empty;
 
 	            switch(_sortType) {
                     case SortType.先頭へ :
 	                    // The selected item goes first and the others follow in their current
 	                    // order.
-	                    selectool = listBox1.SelectedItem.ToString();
-	                    list.Add(selectool);
+	                    selected = listBox1.SelectedItem.ToString();
+	                    list.Add(selected);
 	                    foreach (var obj in listBox1.Items) {
-	                        if (obj.ToString() != selectool) {
+	                        if (obj.ToString() != selected) {
                                 list.Add(obj.ToString());
 	                        }
 	                    }
@@ -109,12 +109,12 @@ namespace Hand.Fendevio.Uchi31 {
 	                    } else {
                             move = listBox1.Items[listBox1.SelectedIndex + 1].ToString();
 	                    }
-                        selectool = listBox1.SelectedItem.ToString();
+                        selected = listBox1.SelectedItem.ToString();
                         foreach (var obj in listBox1.Items) {
                             string item = obj.ToString();
                             if (item == move) {
-                                list.Add(selectool);
-                            } else if (item == selectool) {
+                                list.Add(selected);
+                            } else if (item == selected) {
                                 list.Add(move);
                             } else {
                                 list.Add(item);
@@ -123,15 +123,15 @@ namespace Hand.Fendevio.Uchi31 {
 	                    break;
                     case SortType.最後へ:
 
-                        selectool = listBox1.SelectedItem.ToString();
+                        selected = listBox1.SelectedItem.ToString();
                         foreach (var obj in listBox1.Items) {
-                            if (obj.ToString() != selectool) {
+                            if (obj.ToString() != selected) {
                                 list.Add(obj.ToString());
                             }
                         }
                         // This mirrors Top: the other items keep their order and the selected one
                         // goes last.
-                        list.Add(selectool);
+                        list.Add(selected);
 	                    break;
 	            }
 
@@ -142,7 +142,7 @@ namespace Hand.Fendevio.Uchi31 {
 	            }
 	            // Reselecting by text moves the highlight to the new position and raises
 	            // SelectedIndexChanged, so the button state follows the moved item.
-	            listBox1.SelectedItem = selectool;
+	            listBox1.SelectedItem = selected;
 	        } finally {
 	            listBox1.ResumeLayout();
 	       }

@@ -15,7 +15,7 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         protected const string SORT_METHOD = "_T_0_SortMethod";
         protected const string SUB_TOTAL_PRINT = "_T_0_IsSubTotalPrint";
-        protected const string ALL_PRINTT = "_T_0_IsALLPrint";
+        protected const string ALL_PRINT = "_T_0_IsALLPrint";
         protected const string TOTAL_PRINT = "_T_0_TotalPrint";
         protected const string LIMIT_PRINT = "_T_0_IsPrintLimit";
         /// <summary>
@@ -109,7 +109,7 @@ namespace Hand.Fendevio.Uchi31
                 // writes them back only as "1" or "0".
                 SortMethod = D[Id + SORT_METHOD].I;
                 IsSubTotalPrint = D[Id + SUB_TOTAL_PRINT].I == 0 ? false : true;
-                IsALLPrint = D[Id + ALL_PRINTT].I == 0 ? false : true;
+                IsALLPrint = D[Id + ALL_PRINT].I == 0 ? false : true;
                 IsTotalPrint = D[Id + TOTAL_PRINT].I == 0 ? false : true;
                 IsPrintLimit = D[Id + LIMIT_PRINT].I == 0 ? false : true;
 
@@ -136,7 +136,7 @@ namespace Hand.Fendevio.Uchi31
             {
                 D[Id + SORT_METHOD].SS = SortMethod.ToString();
                 D[Id + SUB_TOTAL_PRINT].SS = (IsSubTotalPrint) ? "1" : "0";
-                D[Id + ALL_PRINTT].SS = (IsALLPrint) ? "1" : "0";
+                D[Id + ALL_PRINT].SS = (IsALLPrint) ? "1" : "0";
                 D[Id + TOTAL_PRINT].SS = (IsTotalPrint) ? "1" : "0";
                 D[Id + LIMIT_PRINT].SS = (IsPrintLimit) ? "1" : "0";
 
@@ -572,12 +572,12 @@ namespace Hand.Fendevio.Uchi31
         /// </summary>
         protected override string MakeSortKey(string sortKey_, string column_, SortInfo sortInfo_, SortOrder order_)
         {
-            string kabegou;
+            string asc_desc;
             switch (sortInfo_.FieldName)
             {
                 case "UKASIT_D_1_C9":
-                    kabegou = (sortInfo_.SortKind == SortKind.降順) ? " DESC" : " ASC";
-                    sortKey_ += GetSortColumn(order_) + kabegou;
+                    asc_desc = (sortInfo_.SortKind == SortKind.降順) ? " DESC" : " ASC";
+                    sortKey_ += GetSortColumn(order_) + asc_desc;
                     break;
 
                 default:
@@ -627,15 +627,15 @@ namespace Hand.Fendevio.Uchi31
 
         protected override string MakeSortKey(string sortKey_, string column_, SortInfo sortInfo_, SortOrder order_)
         {
-            string kabegou;
+            string asc_desc;
             switch (sortInfo_.FieldName)
             {
                 // Quantity and unit price sort on the column GetSortColumn gives for this level,
                 // plus the direction.
                 case "UTANAO_D_1_C6":
                 case "UTANAO_D_1_C8":
-                    kabegou = (sortInfo_.SortKind == SortKind.降順) ? " DESC" : " ASC";
-                    sortKey_ += GetSortColumn(order_) + kabegou;
+                    asc_desc = (sortInfo_.SortKind == SortKind.降順) ? " DESC" : " ASC";
+                    sortKey_ += GetSortColumn(order_) + asc_desc;
                     break;
 
                 default:
