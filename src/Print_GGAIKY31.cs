@@ -148,7 +148,7 @@ namespace Hand.Fendevio.Uchi31
       drawClasses.Add(new DrawGCOMP2("GCOMP3", PrintUchiwake.PRINTDATADLL, dm_));
 
       //関係画像主要な株主セット
-      drawClasses.Add(new DrawGKAIG2((bFlg ? "GKAIG4" : "GKAIG3"), PrintUchiwake.PRINTDATADLL, dm_));  //Rev1200より 連結法人申告書用大株主データPT追加対応
+      drawClasses.Add(new DrawGKAIG2((bFlg ? "GKAIG4" : "GKAIG3"), PrintUchiwake.PRINTDATADLL, dm_));  //連結法人申告書用大株主データPT追加対応
 
       // 申請書類種類が前回様式外国と判定された時のみ行う
       if (Gaikyosho.GetGaikyoshoKbn(dm_) == GaikyoShoKbn.会社事業概況書_外国)
@@ -187,7 +187,7 @@ namespace Hand.Fendevio.Uchi31
         base.DataRows = new DataRow[1][];
         base.DataRows[0] = dm_.T.Tables["GSOKA11"].Select(string.Empty, "VIEWIDX");
 
-        // Rev3000⇒PHASE IV++#59 外国の場合、帳票名を変更
+        // 外国の場合、帳票名を変更
         if (dm_["GSOKA1_T_1_1_1"].I == 2)
         {
           DocumentName = "総括表";
@@ -364,7 +364,7 @@ namespace Hand.Fendevio.Uchi31
         RecordCount = Besshi.GetRecordCount_GSOKA(dm_, id);
         base.MaxPageNo = Besshi.GetJiyoMaxPage_GSOKA(dm_, id);
 
-        // Rev3000⇒PHASE IV++#59 外国の場合、帳票名を変更
+        // 外国の場合、帳票名を変更
         if (dm_["GSOKA1_T_1_1_1"].I == 2)
         {
           DocumentName = "主要役員（内国法人）";
@@ -415,7 +415,7 @@ namespace Hand.Fendevio.Uchi31
               }
               break;
 
-              #region Rev3000⇒PHASE IV++#59 外国の場合、帳票名を変更 
+              #region 外国の場合、帳票名を変更 
             case "GSOKA1_T_1_1_1":
               //DB移行しているので値を確かめる
               if (outrec_.Jyoken.個別判定要素 == "外国")
@@ -456,7 +456,7 @@ namespace Hand.Fendevio.Uchi31
 
       public DrawGKOGA2(string id_, string printdll_, DataManager dm_) : base(id_, printdll_, dm_)
       {
-        _meisaiRow = 7;//Rev1200より６行から７行目にレイアウト変更
+        _meisaiRow = 7;//６行から７行目にレイアウト変更
 
         this.onJudgeJyoken += new judgeJyoken(this.JyokenPrint);
 
